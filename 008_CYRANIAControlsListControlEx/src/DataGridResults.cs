@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
 using System.Data;
+using DisplayStyle = CYRANIA.Controls.ListControlEx.ListControlEx.DisplayStyle;
 
 namespace CYRANIA.Controls.ListControlEx {
 	/// <summary>
@@ -59,6 +60,33 @@ namespace CYRANIA.Controls.ListControlEx {
     private Color relCol;
     private DisplayStyle myStyle;
     internal Hashtable selectedRows;
+
+    /// <summary>
+    /// Starts with no user columns, the hottext column alone and the defaults of ListControlEx:
+    /// double rows of 4 hottext lines and its colours.
+    /// </summary>
+    public DataGridResults() {
+      columns = new ArrayList();
+      oldWidth = new Hashtable();
+      selectedRows = new Hashtable();
+      oldTable = new Hashtable();
+      hottextColumn = new DataGridHottextColumn();
+      hitcell = new Point(-1, -1);
+      lines = 5;
+      myStyle = DisplayStyle.DoubleRow;
+      abCol = SystemColors.ControlLight;
+      sbCol = SystemColors.Highlight;
+      sfCol = SystemColors.HighlightText;
+      fCol = Color.Black;
+      bCol = Color.White;
+      htCol = Color.Black;
+      overlay = new Overlay(this);
+      createTableStyle();
+      MouseUp += new MouseEventHandler(DataGridResults_MouseUp);
+      VertScrollBar.VisibleChanged += new EventHandler(scrollBar_VisibleChanged);
+      MouseMove += new MouseEventHandler(DataGridResults_MouseMove);
+      FontChanged += new EventHandler(DataGridResults_FontChanged);
+    }
 
     internal DataGridColumnStyle FindColumn(string colname) {
       foreach(DataGridColumnStyle c in columns) {
@@ -354,7 +382,8 @@ namespace CYRANIA.Controls.ListControlEx {
         // Select only marks the rows again; selectedRows is left unchanged.
         Select(index);
       }
-      if (curPos >= 0) {
+      // Mono's grid refuses a current row until its window exists.
+      if (curPos >= 0 && IsHandleCreated) {
         CurrentRowIndex = curPos;
       }
     }
