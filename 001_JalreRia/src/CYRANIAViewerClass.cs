@@ -89,6 +89,27 @@ namespace JalreRia
 		/// arguments have the same meaning.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x31)]
-		public virtual extern bool Search([MarshalAs(UnmanagedType.BStr), In] string Text, [In, ComAliasName("JalreRia.SearchType")] SearchType Type, [In, ComAliasName("JalreRia.SearchFrom")] SearchFrom From, [In, ComAliasName("JalreRia.SearchDirection")] SearchDirection Direction);
+		public virtual extern bool Search([MarshalAs(UnmanagedType.BStr), In] string Text, [In, ComAliasName("JalreRia.SearchType")] SearchType Type, [In, ComAliasName("JalreRia.SearchFrom")] SearchFrom From, [In, ComAliasName("JalreRia.SearchDirection")] SearchDirection Direction);		[DispId(3)]
+		public virtual extern bool UsePdfOcx { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)] set; }
+		[DispId(4)]
+		public virtual extern WindowMode WindowMode { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)] set; }
+		[DispId(5)]
+		public virtual extern FitMode FitMode { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)] set; }
+		[DispId(6)]
+		public virtual extern PageRotation PageRotation { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(6)] get; }
+		[DispId(7)]
+		public virtual extern ViewingType ViewingType { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(7)] get; }
+		[DispId(8)]
+		public virtual extern string HighlightColors { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(8)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(8)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(9)]
+		public virtual extern int CairoPageCount { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(9)] get; }
+		[DispId(10)]
+		public virtual extern string SelectedText { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(10)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		public virtual extern event _DBDEViewerEvents_OnSetHighlightsEventHandler OnSetHighlights;
+		public virtual extern event _DBDEViewerEvents_OnSelectedTextEventHandler OnSelectedText;
+		public virtual extern event _DBDEViewerEvents_OnCairoImageLoadedEventHandler OnCairoImageLoaded;
+		public virtual extern event _DBDEViewerEvents_OnShowContextMenuEventHandler OnShowContextMenu;
+		public virtual extern event _DBDEViewerEvents_OnReadAheadDoneEventHandler OnReadAheadDone;
 	}
 }

@@ -42,7 +42,8 @@ namespace JalreRia
     public enum SearchType
     {
         SearchTypeCase = 0,
-        SearchTypeNoCase
+        SearchTypeNoCase,
+        SearchTypeWordBeginning
     }
 
     [Guid("31E37154-33A3-4DD6-88DA-1D611836819E")]

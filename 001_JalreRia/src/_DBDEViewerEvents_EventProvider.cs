@@ -321,9 +321,6 @@ namespace JalreRia
         // Interface
         public void Dispose()
         {
-            // Dispose runs the finalizer logic directly, then suppresses the finalizer so that
-            // cleanup does not run twice.
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
     }

@@ -75,6 +75,44 @@ namespace JalreRia {
 		bool SetOemKey( [MarshalAs(UnmanagedType.BStr)] string key);
 		[DispId( 49)] [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		bool Search( [MarshalAs(UnmanagedType.BStr)] string Text,  [ComAliasName("JalreRia.SearchType")] SearchType Type,  [ComAliasName("JalreRia.SearchFrom")] SearchFrom From,  [ComAliasName("JalreRia.SearchDirection")] SearchDirection Direction);
+		[DispId(3)]
+		bool UsePdfOcx { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)] set; }
+		[DispId(4)]
+		WindowMode WindowMode { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)] set; }
+		[DispId(5)]
+		FitMode FitMode { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)] set; }
+		[DispId(6)]
+		PageRotation PageRotation { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(6)] get; }
+		[DispId(7)]
+		ViewingType ViewingType { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(7)] get; }
+		[DispId(8)]
+		string HighlightColors { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(8)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(8)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(9)]
+		int CairoPageCount { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(9)] get; }
+		[DispId(10)]
+		string SelectedText { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(10)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+	}
+
+	/// <summary>
+	/// Coclass interface of the viewer control: its methods and its events.
+	/// </summary>
+	[ComImport]
+	[Guid("DD2FDE27-0481-44B0-B719-A45E0CE3143F")]
+	[CoClass(typeof(CYRANIAViewerClass))]
+	public interface CYRANIAViewer : _DBDEViewer, _DBDEViewerEvents_Event {
+	}
+
+	/// <summary>
+	/// Managed events of _DBDEViewerEvents; _DBDEViewerEvents_EventProvider connects them to the control.
+	/// </summary>
+	[ComVisible(false)]
+	[ComEventInterface(typeof(_DBDEViewerEvents), typeof(_DBDEViewerEvents_EventProvider))]
+	public interface _DBDEViewerEvents_Event {
+		event _DBDEViewerEvents_OnSetHighlightsEventHandler OnSetHighlights;
+		event _DBDEViewerEvents_OnSelectedTextEventHandler OnSelectedText;
+		event _DBDEViewerEvents_OnCairoImageLoadedEventHandler OnCairoImageLoaded;
+		event _DBDEViewerEvents_OnShowContextMenuEventHandler OnShowContextMenu;
+		event _DBDEViewerEvents_OnReadAheadDoneEventHandler OnReadAheadDone;
 	}
 
 	/// <summary>
@@ -109,23 +147,18 @@ namespace JalreRia {
 	/// These delegates are marked ComVisible(false), which keeps them out of anything exported to
 	/// COM. Each one must mirror the parameters of its matching event method.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void _DBDEViewerEvents_OnSetHighlightsEventHandler( int Available);
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void _DBDEViewerEvents_OnSelectedTextEventHandler( bool Available);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void _DBDEViewerEvents_OnCairoImageLoadedEventHandler( int Current,  int Count);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void _DBDEViewerEvents_OnShowContextMenuEventHandler();
 
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void _DBDEViewerEvents_OnReadAheadDoneEventHandler();
 

@@ -42,10 +42,6 @@ namespace MsOutl85Lib {
 
 
         public void Dispose() {
-            // Finalize does the cleanup; suppressing finalization afterwards stops it from running
-            // a second time.
-            Finalize();
-            // Prevent GC from calling Finalize since we do the work here
             GC.SuppressFinalize(this);
         }
     }
@@ -169,7 +165,9 @@ namespace MsOutl85Lib {
             m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_Write(ItemEvents_WriteEventHandler NewDelegate) {
+        public event ItemEvents_WriteEventHandler Write
+        {
+        add {
             // Every add_ and remove_ method locks this provider, so the list and connection point
             // fields only change under the lock.
             Monitor.Enter(this);
@@ -188,13 +186,12 @@ namespace MsOutl85Lib {
                 oSink.m_dwCookie = dwCookie;
                 // The delegate is set after Advise returns, so an event raised during Advise finds
                 // a null field and is skipped by the null check in the sink.
-                oSink.m_WriteDelegate = NewDelegate;
+                oSink.m_WriteDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally { Monitor.Exit(this); }
         }
-
-        public void remove_Write(ItemEvents_WriteEventHandler OldDelegate) {
+        remove {
             Monitor.Enter(this);
             try {
                 // Removing before any add, or after the last helper was removed, finds
@@ -208,7 +205,7 @@ namespace MsOutl85Lib {
                     // because of the break below. A handler added twice needs two removes, and a
                     // delegate that matches nothing leaves the list unchanged.
                     if (oSink.m_WriteDelegate != null &&
-                        oSink.m_WriteDelegate.Equals(OldDelegate)) {
+                        oSink.m_WriteDelegate.Equals(value)) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         // Unadvise runs after RemoveAt, so if it throws, the helper is already
                         // gone from the list and the cookie can no longer be unadvised through
@@ -229,8 +226,11 @@ namespace MsOutl85Lib {
             }
             finally { Monitor.Exit(this); }
         }
+        }
 
-        public void add_Send(ItemEvents_SendEventHandler NewDelegate) {
+        public event ItemEvents_SendEventHandler Send
+        {
+        add {
             Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) { Init(); }
@@ -239,13 +239,12 @@ namespace MsOutl85Lib {
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_SendDelegate = NewDelegate;
+                oSink.m_SendDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally { Monitor.Exit(this); }
         }
-
-        public void remove_Send(ItemEvents_SendEventHandler OldDelegate) {
+        remove {
             Monitor.Enter(this);
             try {
                 int nCount = m_aEventSinkHelpers.Count;
@@ -254,7 +253,7 @@ namespace MsOutl85Lib {
                     ItemEvents_SinkHelper oSink =
                         (ItemEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if (oSink.m_SendDelegate != null &&
-                        oSink.m_SendDelegate.Equals(OldDelegate)) {
+                        oSink.m_SendDelegate.Equals(value)) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
                         if (nCount == 1) {
@@ -269,8 +268,11 @@ namespace MsOutl85Lib {
             }
             finally { Monitor.Exit(this); }
         }
+        }
 
-        public void add_ReplyAll(ItemEvents_ReplyAllEventHandler NewDelegate) {
+        public event ItemEvents_ReplyAllEventHandler ReplyAll
+        {
+        add {
             Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) { Init(); }
@@ -279,13 +281,12 @@ namespace MsOutl85Lib {
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_ReplyAllDelegate = NewDelegate;
+                oSink.m_ReplyAllDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally { Monitor.Exit(this); }
         }
-
-        public void remove_ReplyAll(ItemEvents_ReplyAllEventHandler OldDelegate) {
+        remove {
             Monitor.Enter(this);
             try {
                 int nCount = m_aEventSinkHelpers.Count;
@@ -294,7 +295,7 @@ namespace MsOutl85Lib {
                     ItemEvents_SinkHelper oSink =
                         (ItemEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if (oSink.m_ReplyAllDelegate != null &&
-                        oSink.m_ReplyAllDelegate.Equals(OldDelegate)) {
+                        oSink.m_ReplyAllDelegate.Equals(value)) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
                         if (nCount == 1) {
@@ -309,8 +310,11 @@ namespace MsOutl85Lib {
             }
             finally { Monitor.Exit(this); }
         }
+        }
 
-        public void add_Reply(ItemEvents_ReplyEventHandler NewDelegate) {
+        public event ItemEvents_ReplyEventHandler Reply
+        {
+        add {
             Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) { Init(); }
@@ -319,13 +323,12 @@ namespace MsOutl85Lib {
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_ReplyDelegate = NewDelegate;
+                oSink.m_ReplyDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally { Monitor.Exit(this); }
         }
-
-        public void remove_Reply(ItemEvents_ReplyEventHandler OldDelegate) {
+        remove {
             Monitor.Enter(this);
             try {
                 int nCount = m_aEventSinkHelpers.Count;
@@ -334,7 +337,7 @@ namespace MsOutl85Lib {
                     ItemEvents_SinkHelper oSink =
                         (ItemEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if (oSink.m_ReplyDelegate != null &&
-                        oSink.m_ReplyDelegate.Equals(OldDelegate)) {
+                        oSink.m_ReplyDelegate.Equals(value)) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
                         if (nCount == 1) {
@@ -349,8 +352,11 @@ namespace MsOutl85Lib {
             }
             finally { Monitor.Exit(this); }
         }
+        }
 
-        public void add_Read(ItemEvents_ReadEventHandler NewDelegate) {
+        public event ItemEvents_ReadEventHandler Read
+        {
+        add {
             Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) { Init(); }
@@ -359,13 +365,12 @@ namespace MsOutl85Lib {
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_ReadDelegate = NewDelegate;
+                oSink.m_ReadDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally { Monitor.Exit(this); }
         }
-
-        public void remove_Read(ItemEvents_ReadEventHandler OldDelegate) {
+        remove {
             Monitor.Enter(this);
             try {
                 int nCount = m_aEventSinkHelpers.Count;
@@ -374,7 +379,7 @@ namespace MsOutl85Lib {
                     ItemEvents_SinkHelper oSink =
                         (ItemEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if (oSink.m_ReadDelegate != null &&
-                        oSink.m_ReadDelegate.Equals(OldDelegate)) {
+                        oSink.m_ReadDelegate.Equals(value)) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
                         if (nCount == 1) {
@@ -389,8 +394,11 @@ namespace MsOutl85Lib {
             }
             finally { Monitor.Exit(this); }
         }
+        }
 
-        public void add_PropertyChange(ItemEvents_PropertyChangeEventHandler NewDelegate) {
+        public event ItemEvents_PropertyChangeEventHandler PropertyChange
+        {
+        add {
             Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) { Init(); }
@@ -399,13 +407,12 @@ namespace MsOutl85Lib {
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_PropertyChangeDelegate = NewDelegate;
+                oSink.m_PropertyChangeDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally { Monitor.Exit(this); }
         }
-
-        public void remove_PropertyChange(ItemEvents_PropertyChangeEventHandler OldDelegate) {
+        remove {
             Monitor.Enter(this);
             try {
                 int nCount = m_aEventSinkHelpers.Count;
@@ -414,7 +421,7 @@ namespace MsOutl85Lib {
                     ItemEvents_SinkHelper oSink =
                         (ItemEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if (oSink.m_PropertyChangeDelegate != null &&
-                        oSink.m_PropertyChangeDelegate.Equals(OldDelegate)) {
+                        oSink.m_PropertyChangeDelegate.Equals(value)) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
                         if (nCount == 1) {
@@ -429,8 +436,11 @@ namespace MsOutl85Lib {
             }
             finally { Monitor.Exit(this); }
         }
+        }
 
-        public void add_Close(ItemEvents_CloseEventHandler NewDelegate) {
+        public event ItemEvents_CloseEventHandler Close
+        {
+        add {
             Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) { Init(); }
@@ -439,13 +449,12 @@ namespace MsOutl85Lib {
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_CloseDelegate = NewDelegate;
+                oSink.m_CloseDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally { Monitor.Exit(this); }
         }
-
-        public void remove_Close(ItemEvents_CloseEventHandler OldDelegate) {
+        remove {
             Monitor.Enter(this);
             try {
                 int nCount = m_aEventSinkHelpers.Count;
@@ -454,7 +463,7 @@ namespace MsOutl85Lib {
                     ItemEvents_SinkHelper oSink =
                         (ItemEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if (oSink.m_CloseDelegate != null &&
-                        oSink.m_CloseDelegate.Equals(OldDelegate)) {
+                        oSink.m_CloseDelegate.Equals(value)) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
                         if (nCount == 1) {
@@ -469,8 +478,11 @@ namespace MsOutl85Lib {
             }
             finally { Monitor.Exit(this); }
         }
+        }
 
-        public void add_Open(ItemEvents_OpenEventHandler NewDelegate) {
+        public event ItemEvents_OpenEventHandler Open
+        {
+        add {
             Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) { Init(); }
@@ -479,13 +491,12 @@ namespace MsOutl85Lib {
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_OpenDelegate = NewDelegate;
+                oSink.m_OpenDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally { Monitor.Exit(this); }
         }
-
-        public void remove_Open(ItemEvents_OpenEventHandler OldDelegate) {
+        remove {
             Monitor.Enter(this);
             try {
                 int nCount = m_aEventSinkHelpers.Count;
@@ -494,7 +505,7 @@ namespace MsOutl85Lib {
                     ItemEvents_SinkHelper oSink =
                         (ItemEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if (oSink.m_OpenDelegate != null &&
-                        oSink.m_OpenDelegate.Equals(OldDelegate)) {
+                        oSink.m_OpenDelegate.Equals(value)) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
                         if (nCount == 1) {
@@ -509,8 +520,11 @@ namespace MsOutl85Lib {
             }
             finally { Monitor.Exit(this); }
         }
+        }
 
-        public void add_Forward(ItemEvents_ForwardEventHandler NewDelegate) {
+        public event ItemEvents_ForwardEventHandler Forward
+        {
+        add {
             Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) { Init(); }
@@ -519,13 +533,12 @@ namespace MsOutl85Lib {
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_ForwardDelegate = NewDelegate;
+                oSink.m_ForwardDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally { Monitor.Exit(this); }
         }
-
-        public void remove_Forward(ItemEvents_ForwardEventHandler OldDelegate) {
+        remove {
             Monitor.Enter(this);
             try {
                 int nCount = m_aEventSinkHelpers.Count;
@@ -534,7 +547,7 @@ namespace MsOutl85Lib {
                     ItemEvents_SinkHelper oSink =
                         (ItemEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if (oSink.m_ForwardDelegate != null &&
-                        oSink.m_ForwardDelegate.Equals(OldDelegate)) {
+                        oSink.m_ForwardDelegate.Equals(value)) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
                         if (nCount == 1) {
@@ -549,9 +562,11 @@ namespace MsOutl85Lib {
             }
             finally { Monitor.Exit(this); }
         }
+        }
 
-        public void
-        add_CustomPropertyChange(ItemEvents_CustomPropertyChangeEventHandler NewDelegate) {
+        public event ItemEvents_CustomPropertyChangeEventHandler CustomPropertyChange
+        {
+        add {
             Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) { Init(); }
@@ -560,14 +575,12 @@ namespace MsOutl85Lib {
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_CustomPropertyChangeDelegate = NewDelegate;
+                oSink.m_CustomPropertyChangeDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally { Monitor.Exit(this); }
         }
-
-        public void remove_CustomPropertyChange(
-            ItemEvents_CustomPropertyChangeEventHandler OldDelegate) {
+        remove {
             Monitor.Enter(this);
             try {
                 int nCount = m_aEventSinkHelpers.Count;
@@ -576,7 +589,7 @@ namespace MsOutl85Lib {
                     ItemEvents_SinkHelper oSink =
                         (ItemEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if (oSink.m_CustomPropertyChangeDelegate != null &&
-                        oSink.m_CustomPropertyChangeDelegate.Equals(OldDelegate)) {
+                        oSink.m_CustomPropertyChangeDelegate.Equals(value)) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
                         if (nCount == 1) {
@@ -591,8 +604,11 @@ namespace MsOutl85Lib {
             }
             finally { Monitor.Exit(this); }
         }
+        }
 
-        public void add_CustomAction(ItemEvents_CustomActionEventHandler NewDelegate) {
+        public event ItemEvents_CustomActionEventHandler CustomAction
+        {
+        add {
             Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) { Init(); }
@@ -601,13 +617,12 @@ namespace MsOutl85Lib {
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_CustomActionDelegate = NewDelegate;
+                oSink.m_CustomActionDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally { Monitor.Exit(this); }
         }
-
-        public void remove_CustomAction(ItemEvents_CustomActionEventHandler OldDelegate) {
+        remove {
             Monitor.Enter(this);
             try {
                 int nCount = m_aEventSinkHelpers.Count;
@@ -616,7 +631,7 @@ namespace MsOutl85Lib {
                     ItemEvents_SinkHelper oSink =
                         (ItemEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if (oSink.m_CustomActionDelegate != null &&
-                        oSink.m_CustomActionDelegate.Equals(OldDelegate)) {
+                        oSink.m_CustomActionDelegate.Equals(value)) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
                         if (nCount == 1) {
@@ -630,6 +645,7 @@ namespace MsOutl85Lib {
                 }
             }
             finally { Monitor.Exit(this); }
+        }
         }
 
         /// <summary>
@@ -642,10 +658,6 @@ namespace MsOutl85Lib {
 
 
         public void Dispose() {
-            // Dispose relies on Finalize doing the cleanup and then suppresses finalization so the
-            // cleanup does not run twice.
-            Finalize();
-            // Prevent GC from calling Finalize since we do the work here
             GC.SuppressFinalize(this);
         }
     }
@@ -687,10 +699,6 @@ namespace MsOutl85Lib {
 
 
         public void Dispose() {
-            // Finalize does the cleanup; suppressing finalization afterwards stops it from running
-            // a second time.
-            Finalize();
-            // Prevent GC from calling Finalize since we do the work here
             GC.SuppressFinalize(this);
         }
     }

@@ -55,6 +55,24 @@ namespace TelviRel.Interop
         public virtual extern bool ShowPopupDlg(int hWnd);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12)]
         public virtual extern int GetKnowledgeBaseVersion([MarshalAs(UnmanagedType.BStr)] string Knowledgebase);
+        [DispId(5)]
+        public virtual extern bool IsReady { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; }
+        [DispId(6)]
+        public virtual extern int InitStatus { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; }
+
+        public virtual extern event _IApplicationEvents_OnStartBuildingKnowledgebaseEventHandler OnStartBuildingKnowledgebase;
+        public virtual extern event _IApplicationEvents_OnEndBuildingKnowledgebaseEventHandler OnEndBuildingKnowledgebase;
+        public virtual extern event _IApplicationEvents_OnStartSearchEventHandler OnStartSearch;
+        public virtual extern event _IApplicationEvents_OnEndSearchEventHandler OnEndSearch;
+        public virtual extern event _IApplicationEvents_OnSettingsChangedEventHandler OnSettingsChanged;
+        public virtual extern event _IApplicationEvents_OnStartInitKnowledgebaseEventHandler OnStartInitKnowledgebase;
+        public virtual extern event _IApplicationEvents_OnEndInitKnowledgebaseEventHandler OnEndInitKnowledgebase;
+        public virtual extern event _IApplicationEvents_OnDocumentInfoEventHandler OnDocumentInfo;
+        public virtual extern event _IApplicationEvents_OnHandleEventsEventHandler OnHandleEvents;
+        public virtual extern event _IApplicationEvents_OnStartConvertingKnowledgebaseEventHandler OnStartConvertingKnowledgebase;
+        public virtual extern event _IApplicationEvents_OnEndConvertingKnowledgebaseEventHandler OnEndConvertingKnowledgebase;
+        public virtual extern event _IApplicationEvents_OnConversionInfoEventHandler OnConversionInfo;
+        public virtual extern event _IApplicationEvents_OnKnowledgebaseRenamedEventHandler OnKnowledgebaseRenamed;
     }
 
     /// <summary>
@@ -97,6 +115,45 @@ namespace TelviRel.Interop
         bool ShowPopupDlg(int hWnd);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12)]
         int GetKnowledgeBaseVersion([MarshalAs(UnmanagedType.BStr)] string Knowledgebase);
+        /// <summary>
+        /// False while the engine builds, searches or loads a knowledge base.
+        /// </summary>
+        [DispId(5)]
+        bool IsReady { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; }
+        /// <summary>
+        /// -1 when the engine could not be initialised.
+        /// </summary>
+        [DispId(6)]
+        int InitStatus { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; }
+    }
+
+    /// <summary>
+    /// Coclass interface of the engine: its methods and its events.
+    /// </summary>
+    [ComImport, Guid("075D04C4-BC9E-4CAB-BEE3-44657BCFD3F9"), CoClass(typeof(ApplicationClass))]
+    public interface Application : IApplication, _IApplicationEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// Managed events of _IApplicationEvents; _IApplicationEvents_EventProvider connects them to the engine.
+    /// </summary>
+    [ComVisible(false), ComEventInterface(typeof(_IApplicationEvents), typeof(_IApplicationEvents_EventProvider))]
+    public interface _IApplicationEvents_Event
+    {
+        event _IApplicationEvents_OnStartBuildingKnowledgebaseEventHandler OnStartBuildingKnowledgebase;
+        event _IApplicationEvents_OnEndBuildingKnowledgebaseEventHandler OnEndBuildingKnowledgebase;
+        event _IApplicationEvents_OnStartSearchEventHandler OnStartSearch;
+        event _IApplicationEvents_OnEndSearchEventHandler OnEndSearch;
+        event _IApplicationEvents_OnSettingsChangedEventHandler OnSettingsChanged;
+        event _IApplicationEvents_OnStartInitKnowledgebaseEventHandler OnStartInitKnowledgebase;
+        event _IApplicationEvents_OnEndInitKnowledgebaseEventHandler OnEndInitKnowledgebase;
+        event _IApplicationEvents_OnDocumentInfoEventHandler OnDocumentInfo;
+        event _IApplicationEvents_OnHandleEventsEventHandler OnHandleEvents;
+        event _IApplicationEvents_OnStartConvertingKnowledgebaseEventHandler OnStartConvertingKnowledgebase;
+        event _IApplicationEvents_OnEndConvertingKnowledgebaseEventHandler OnEndConvertingKnowledgebase;
+        event _IApplicationEvents_OnConversionInfoEventHandler OnConversionInfo;
+        event _IApplicationEvents_OnKnowledgebaseRenamedEventHandler OnKnowledgebaseRenamed;
     }
 
     [ComImport, Guid("54FD1FE9-B85E-430C-AEF9-B615318C9A70"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
@@ -119,11 +176,50 @@ namespace TelviRel.Interop
         string SaveMail([MarshalAs(UnmanagedType.BStr)] string Path);
         [DispId(0x18), MethodImpl(MethodImplOptions.InternalCall)]
         void SaveExtract([MarshalAs(UnmanagedType.BStr)] string Filename);
+        [DispId(1)]
+        string DisplayName { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(2)]
+        string Folder { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(3)]
+        float Relevance { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; }
+        [DispId(4)]
+        string FullName { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(5)]
+        ResultDocumentType DocumentType { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; }
+        [DispId(6)]
+        int BinarySize { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; }
+        [DispId(7)]
+        string DisplayFolder { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(8)]
+        string FormatedBinarySize { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(9)]
+        string FormatedSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(10)]
+        string Filename { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(11)]
+        DateTime DisplayTime { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] get; }
+        [DispId(12)]
+        DateTime ModifiedTime { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] get; }
+        [DispId(13)]
+        int Size { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; }
+        [DispId(14)]
+        string FileType { [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(15)]
+        string Subject { [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(17)]
+        string Sender { [MethodImpl(MethodImplOptions.InternalCall), DispId(17)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(18)]
+        string OutlookProfile { [MethodImpl(MethodImplOptions.InternalCall), DispId(18)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(19)]
+        string TextMarksAsString { [MethodImpl(MethodImplOptions.InternalCall), DispId(19)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(20)]
+        string HotSpotsAsString { [MethodImpl(MethodImplOptions.InternalCall), DispId(20)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(25)]
+        ResultType Type { [MethodImpl(MethodImplOptions.InternalCall), DispId(25)] get; }
     }
 
     /// <summary>
-    /// IPEResultSet exposes indexed access only; it has no count member, so a caller must rely on
-    /// the component's handling of an index past the end.
+    /// IPEResultSet gives the hits by position, from zero to Count minus one.
     /// </summary>
     [ComImport, Guid("2C8C9496-CE61-4E1C-9398-DB6830D98E7E"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface IPEResultSet
@@ -144,6 +240,13 @@ namespace TelviRel.Interop
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
         int _getInternal(int i);
+        [DispId(1)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; }
+        /// <summary>
+        /// Words that characterise the hits, most important first.
+        /// </summary>
+        [DispId(3)]
+        PEStringList ImportantResultWords { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     /// <summary>
@@ -156,6 +259,8 @@ namespace TelviRel.Interop
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get(int index);
+        [DispId(1)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; }
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("191DBDD0-DA2F-441E-9997-026B06EAECC7")]
@@ -175,6 +280,46 @@ namespace TelviRel.Interop
         public virtual extern string SaveMail([MarshalAs(UnmanagedType.BStr)] string Path);
         [DispId(0x18), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SaveExtract([MarshalAs(UnmanagedType.BStr)] string Filename);
+        [DispId(1)]
+        public virtual extern string DisplayName { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(2)]
+        public virtual extern string Folder { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(3)]
+        public virtual extern float Relevance { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; }
+        [DispId(4)]
+        public virtual extern string FullName { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(5)]
+        public virtual extern ResultDocumentType DocumentType { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; }
+        [DispId(6)]
+        public virtual extern int BinarySize { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; }
+        [DispId(7)]
+        public virtual extern string DisplayFolder { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(8)]
+        public virtual extern string FormatedBinarySize { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(9)]
+        public virtual extern string FormatedSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(10)]
+        public virtual extern string Filename { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(11)]
+        public virtual extern DateTime DisplayTime { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] get; }
+        [DispId(12)]
+        public virtual extern DateTime ModifiedTime { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] get; }
+        [DispId(13)]
+        public virtual extern int Size { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; }
+        [DispId(14)]
+        public virtual extern string FileType { [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(15)]
+        public virtual extern string Subject { [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(17)]
+        public virtual extern string Sender { [MethodImpl(MethodImplOptions.InternalCall), DispId(17)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(18)]
+        public virtual extern string OutlookProfile { [MethodImpl(MethodImplOptions.InternalCall), DispId(18)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(19)]
+        public virtual extern string TextMarksAsString { [MethodImpl(MethodImplOptions.InternalCall), DispId(19)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(20)]
+        public virtual extern string HotSpotsAsString { [MethodImpl(MethodImplOptions.InternalCall), DispId(20)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(25)]
+        public virtual extern ResultType Type { [MethodImpl(MethodImplOptions.InternalCall), DispId(25)] get; }
     }
 
     /// <summary>
@@ -198,6 +343,26 @@ namespace TelviRel.Interop
         public virtual extern string SaveMail([MarshalAs(UnmanagedType.BStr)] string Path);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SaveExtract([MarshalAs(UnmanagedType.BStr)] string Filename);
+        public virtual extern string DisplayName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string Folder { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern float Relevance { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string FullName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern ResultDocumentType DocumentType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern int BinarySize { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string DisplayFolder { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string FormatedBinarySize { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string FormatedSize { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string Filename { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern DateTime DisplayTime { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern DateTime ModifiedTime { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern int Size { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string FileType { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string Subject { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string Sender { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string OutlookProfile { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string TextMarksAsString { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string HotSpotsAsString { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern ResultType Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 
     /// <summary>
@@ -221,6 +386,28 @@ namespace TelviRel.Interop
         public virtual extern string SaveMail([MarshalAs(UnmanagedType.BStr)] string Path);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SaveExtract([MarshalAs(UnmanagedType.BStr)] string Filename);
+        public virtual extern string DisplayName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string Folder { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern float Relevance { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string FullName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern ResultDocumentType DocumentType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern int BinarySize { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string DisplayFolder { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string FormatedBinarySize { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string FormatedSize { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string Filename { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern DateTime DisplayTime { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern DateTime ModifiedTime { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern int Size { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string FileType { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string Subject { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string Sender { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string OutlookProfile { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string TextMarksAsString { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string HotSpotsAsString { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern ResultType Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string Title { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string OriginalUrl { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 
     [ComImport, Guid("C7BA0DDA-E672-406A-936D-59C538BA370B"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -234,6 +421,10 @@ namespace TelviRel.Interop
         public virtual extern string GenerateReport(int Styles, int HotSpotSize);
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int _getInternal(int i);
+        [DispId(1)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; }
+        [DispId(3)]
+        public virtual extern PEStringList ImportantResultWords { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport, Guid("D6DF90EA-CBB4-4DB9-AC62-B7B7D9645B4C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
@@ -242,6 +433,8 @@ namespace TelviRel.Interop
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get(int index);
+        [DispId(1)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; }
     }
 
     /// <summary>
@@ -288,7 +481,8 @@ namespace TelviRel.Interop
     public enum ResultType
     {
         Local = 0,
-        Server = 1
+        Server = 1,
+        WebResult = 2
     }
 
     [TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("A20BB403-4711-4ACC-A248-DE39CC73ED43"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]

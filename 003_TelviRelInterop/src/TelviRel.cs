@@ -74,54 +74,41 @@ namespace TelviRel.Interop {
     }
     
     /// <summary>
-    /// TypeLibTypeAttribute value 16 is the TYPEFLAG_FHIDDEN flag, so these event delegates stay
-    /// hidden in type-library browsers while remaining callable by .NET subscribers.
+    /// Delegates of the engine's events, one per event of _IApplicationEvents_Event.
     /// </summary>
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnDocumentInfoEventHandler([MarshalAs(UnmanagedType.BStr)] string Info, int CurrentProgress, int TotalProgress, int IsFolder, [In] [Out] ref int Continue);
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnEndBuildingKnowledgebaseEventHandler([MarshalAs(UnmanagedType.BStr)] string Knowledgebase);
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnEndConvertingKnowledgebaseEventHandler([MarshalAs(UnmanagedType.BStr)] string Knowledgebase);
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnEndInitKnowledgebaseEventHandler([MarshalAs(UnmanagedType.BStr)] string Knowledgebase);
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnEndSearchEventHandler([MarshalAs(UnmanagedType.BStr)] string Knowledgebase, [MarshalAs(UnmanagedType.BStr)] string Text);
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnHandleEventsEventHandler();
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnKnowledgebaseRenamedEventHandler([MarshalAs(UnmanagedType.BStr)] string OldName, [MarshalAs(UnmanagedType.BStr)] string NewName);
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnSettingsChangedEventHandler();
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnStartBuildingKnowledgebaseEventHandler([MarshalAs(UnmanagedType.BStr)] string Knowledgebase);
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnStartConvertingKnowledgebaseEventHandler([MarshalAs(UnmanagedType.BStr)] string Knowledgebase, [In] [Out] ref int Convert);
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnStartInitKnowledgebaseEventHandler([MarshalAs(UnmanagedType.BStr)] string Knowledgebase);
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnStartSearchEventHandler([MarshalAs(UnmanagedType.BStr)] string Knowledgebase, [MarshalAs(UnmanagedType.BStr)] string Text);
 }

@@ -39,7 +39,9 @@ namespace TelviRel.Interop
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_OnKnowledgebaseRenamed(_IApplicationEvents_OnKnowledgebaseRenamedEventHandler handler)
+		public event _IApplicationEvents_OnKnowledgebaseRenamedEventHandler OnKnowledgebaseRenamed
+		{
+		add
 		{
 			// Locking on this puts all add_ and remove_ calls in sequence, so Init, Advise and the
 			// list update happen as one step.
@@ -58,7 +60,7 @@ namespace TelviRel.Interop
 				// and the lock is still released.
 				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnKnowledgebaseRenamedDelegate = handler;
+				sinkHelper.m_OnKnowledgebaseRenamedDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -66,12 +68,11 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
-
 		/// <summary>
 		/// Removes only the first sink whose delegate equals handler; for a handler added twice,
 		/// the second connection stays.
 		/// </summary>
-		public void remove_OnKnowledgebaseRenamed(_IApplicationEvents_OnKnowledgebaseRenamedEventHandler handler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -87,7 +88,7 @@ namespace TelviRel.Interop
 						_IApplicationEvents_SinkHelper sinkHelper = (_IApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 						// Only sinks made for this event have a non-null delegate in this field,
 						// so sinks for other events are skipped.
-						if (sinkHelper.m_OnKnowledgebaseRenamedDelegate != null && sinkHelper.m_OnKnowledgebaseRenamedDelegate.Equals(handler))
+						if (sinkHelper.m_OnKnowledgebaseRenamedDelegate != null && sinkHelper.m_OnKnowledgebaseRenamedDelegate.Equals(value))
 						{
 							// Removed from the list before Unadvise, so if Unadvise throws the
 							// sink is gone from the list but may still be connected.
@@ -118,8 +119,11 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
+		}
 
-		public void add_OnConversionInfo(_IApplicationEvents_OnConversionInfoEventHandler handler)
+		public event _IApplicationEvents_OnConversionInfoEventHandler OnConversionInfo
+		{
+		add
 		{
 			Monitor.Enter(this);
 			try
@@ -132,7 +136,7 @@ namespace TelviRel.Interop
 				int cookie = 0;
 				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnConversionInfoDelegate = handler;
+				sinkHelper.m_OnConversionInfoDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -140,8 +144,7 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
-
-		public void remove_OnConversionInfo(_IApplicationEvents_OnConversionInfoEventHandler handler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -153,7 +156,7 @@ namespace TelviRel.Interop
 					while (true)
 					{
 						_IApplicationEvents_SinkHelper sinkHelper = (_IApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sinkHelper.m_OnConversionInfoDelegate != null && sinkHelper.m_OnConversionInfoDelegate.Equals(handler))
+						if (sinkHelper.m_OnConversionInfoDelegate != null && sinkHelper.m_OnConversionInfoDelegate.Equals(value))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -178,8 +181,11 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
+		}
 
-		public void add_OnEndConvertingKnowledgebase(_IApplicationEvents_OnEndConvertingKnowledgebaseEventHandler handler)
+		public event _IApplicationEvents_OnEndConvertingKnowledgebaseEventHandler OnEndConvertingKnowledgebase
+		{
+		add
 		{
 			Monitor.Enter(this);
 			try
@@ -192,7 +198,7 @@ namespace TelviRel.Interop
 				int cookie = 0;
 				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnEndConvertingKnowledgebaseDelegate = handler;
+				sinkHelper.m_OnEndConvertingKnowledgebaseDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -200,8 +206,7 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
-
-		public void remove_OnEndConvertingKnowledgebase(_IApplicationEvents_OnEndConvertingKnowledgebaseEventHandler handler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -213,7 +218,7 @@ namespace TelviRel.Interop
 					while (true)
 					{
 						_IApplicationEvents_SinkHelper sinkHelper = (_IApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sinkHelper.m_OnEndConvertingKnowledgebaseDelegate != null && sinkHelper.m_OnEndConvertingKnowledgebaseDelegate.Equals(handler))
+						if (sinkHelper.m_OnEndConvertingKnowledgebaseDelegate != null && sinkHelper.m_OnEndConvertingKnowledgebaseDelegate.Equals(value))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -238,8 +243,11 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
+		}
 
-		public void add_OnStartConvertingKnowledgebase(_IApplicationEvents_OnStartConvertingKnowledgebaseEventHandler handler)
+		public event _IApplicationEvents_OnStartConvertingKnowledgebaseEventHandler OnStartConvertingKnowledgebase
+		{
+		add
 		{
 			Monitor.Enter(this);
 			try
@@ -252,7 +260,7 @@ namespace TelviRel.Interop
 				int cookie = 0;
 				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnStartConvertingKnowledgebaseDelegate = handler;
+				sinkHelper.m_OnStartConvertingKnowledgebaseDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -260,8 +268,7 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
-
-		public void remove_OnStartConvertingKnowledgebase(_IApplicationEvents_OnStartConvertingKnowledgebaseEventHandler handler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -273,7 +280,7 @@ namespace TelviRel.Interop
 					while (true)
 					{
 						_IApplicationEvents_SinkHelper sinkHelper = (_IApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sinkHelper.m_OnStartConvertingKnowledgebaseDelegate != null && sinkHelper.m_OnStartConvertingKnowledgebaseDelegate.Equals(handler))
+						if (sinkHelper.m_OnStartConvertingKnowledgebaseDelegate != null && sinkHelper.m_OnStartConvertingKnowledgebaseDelegate.Equals(value))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -298,8 +305,11 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
+		}
 
-		public void add_OnHandleEvents(_IApplicationEvents_OnHandleEventsEventHandler handler)
+		public event _IApplicationEvents_OnHandleEventsEventHandler OnHandleEvents
+		{
+		add
 		{
 			Monitor.Enter(this);
 			try
@@ -312,7 +322,7 @@ namespace TelviRel.Interop
 				int cookie = 0;
 				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnHandleEventsDelegate = handler;
+				sinkHelper.m_OnHandleEventsDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -320,8 +330,7 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
-
-		public void remove_OnHandleEvents(_IApplicationEvents_OnHandleEventsEventHandler handler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -333,7 +342,7 @@ namespace TelviRel.Interop
 					while (true)
 					{
 						_IApplicationEvents_SinkHelper sinkHelper = (_IApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sinkHelper.m_OnHandleEventsDelegate != null && sinkHelper.m_OnHandleEventsDelegate.Equals(handler))
+						if (sinkHelper.m_OnHandleEventsDelegate != null && sinkHelper.m_OnHandleEventsDelegate.Equals(value))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -358,8 +367,11 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
+		}
 
-		public void add_OnDocumentInfo(_IApplicationEvents_OnDocumentInfoEventHandler handler)
+		public event _IApplicationEvents_OnDocumentInfoEventHandler OnDocumentInfo
+		{
+		add
 		{
 			Monitor.Enter(this);
 			try
@@ -372,7 +384,7 @@ namespace TelviRel.Interop
 				int cookie = 0;
 				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnDocumentInfoDelegate = handler;
+				sinkHelper.m_OnDocumentInfoDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -380,8 +392,7 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
-
-		public void remove_OnDocumentInfo(_IApplicationEvents_OnDocumentInfoEventHandler handler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -393,7 +404,7 @@ namespace TelviRel.Interop
 					while (true)
 					{
 						_IApplicationEvents_SinkHelper sinkHelper = (_IApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sinkHelper.m_OnDocumentInfoDelegate != null && sinkHelper.m_OnDocumentInfoDelegate.Equals(handler))
+						if (sinkHelper.m_OnDocumentInfoDelegate != null && sinkHelper.m_OnDocumentInfoDelegate.Equals(value))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -418,8 +429,11 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
+		}
 
-		public void add_OnEndInitKnowledgebase(_IApplicationEvents_OnEndInitKnowledgebaseEventHandler handler)
+		public event _IApplicationEvents_OnEndInitKnowledgebaseEventHandler OnEndInitKnowledgebase
+		{
+		add
 		{
 			Monitor.Enter(this);
 			try
@@ -432,7 +446,7 @@ namespace TelviRel.Interop
 				int cookie = 0;
 				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnEndInitKnowledgebaseDelegate = handler;
+				sinkHelper.m_OnEndInitKnowledgebaseDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -440,8 +454,7 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
-
-		public void remove_OnEndInitKnowledgebase(_IApplicationEvents_OnEndInitKnowledgebaseEventHandler handler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -453,7 +466,7 @@ namespace TelviRel.Interop
 					while (true)
 					{
 						_IApplicationEvents_SinkHelper sinkHelper = (_IApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sinkHelper.m_OnEndInitKnowledgebaseDelegate != null && sinkHelper.m_OnEndInitKnowledgebaseDelegate.Equals(handler))
+						if (sinkHelper.m_OnEndInitKnowledgebaseDelegate != null && sinkHelper.m_OnEndInitKnowledgebaseDelegate.Equals(value))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -478,8 +491,11 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
+		}
 
-		public void add_OnStartInitKnowledgebase(_IApplicationEvents_OnStartInitKnowledgebaseEventHandler handler)
+		public event _IApplicationEvents_OnStartInitKnowledgebaseEventHandler OnStartInitKnowledgebase
+		{
+		add
 		{
 			Monitor.Enter(this);
 			try
@@ -492,7 +508,7 @@ namespace TelviRel.Interop
 				int cookie = 0;
 				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnStartInitKnowledgebaseDelegate = handler;
+				sinkHelper.m_OnStartInitKnowledgebaseDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -500,8 +516,7 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
-
-		public void remove_OnStartInitKnowledgebase(_IApplicationEvents_OnStartInitKnowledgebaseEventHandler handler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -513,7 +528,7 @@ namespace TelviRel.Interop
 					while (true)
 					{
 						_IApplicationEvents_SinkHelper sinkHelper = (_IApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sinkHelper.m_OnStartInitKnowledgebaseDelegate != null && sinkHelper.m_OnStartInitKnowledgebaseDelegate.Equals(handler))
+						if (sinkHelper.m_OnStartInitKnowledgebaseDelegate != null && sinkHelper.m_OnStartInitKnowledgebaseDelegate.Equals(value))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -538,8 +553,11 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
+		}
 
-		public void add_OnSettingsChanged(_IApplicationEvents_OnSettingsChangedEventHandler handler)
+		public event _IApplicationEvents_OnSettingsChangedEventHandler OnSettingsChanged
+		{
+		add
 		{
 			Monitor.Enter(this);
 			try
@@ -552,7 +570,7 @@ namespace TelviRel.Interop
 				int cookie = 0;
 				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnSettingsChangedDelegate = handler;
+				sinkHelper.m_OnSettingsChangedDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -560,8 +578,7 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
-
-		public void remove_OnSettingsChanged(_IApplicationEvents_OnSettingsChangedEventHandler handler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -573,7 +590,7 @@ namespace TelviRel.Interop
 					while (true)
 					{
 						_IApplicationEvents_SinkHelper sinkHelper = (_IApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sinkHelper.m_OnSettingsChangedDelegate != null && sinkHelper.m_OnSettingsChangedDelegate.Equals(handler))
+						if (sinkHelper.m_OnSettingsChangedDelegate != null && sinkHelper.m_OnSettingsChangedDelegate.Equals(value))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -598,8 +615,11 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
+		}
 
-		public void add_OnEndSearch(_IApplicationEvents_OnEndSearchEventHandler handler)
+		public event _IApplicationEvents_OnEndSearchEventHandler OnEndSearch
+		{
+		add
 		{
 			Monitor.Enter(this);
 			try
@@ -612,7 +632,7 @@ namespace TelviRel.Interop
 				int cookie = 0;
 				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnEndSearchDelegate = handler;
+				sinkHelper.m_OnEndSearchDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -620,8 +640,7 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
-
-		public void remove_OnEndSearch(_IApplicationEvents_OnEndSearchEventHandler handler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -633,7 +652,7 @@ namespace TelviRel.Interop
 					while (true)
 					{
 						_IApplicationEvents_SinkHelper sinkHelper = (_IApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sinkHelper.m_OnEndSearchDelegate != null && sinkHelper.m_OnEndSearchDelegate.Equals(handler))
+						if (sinkHelper.m_OnEndSearchDelegate != null && sinkHelper.m_OnEndSearchDelegate.Equals(value))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -658,8 +677,11 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
+		}
 
-		public void add_OnStartSearch(_IApplicationEvents_OnStartSearchEventHandler handler)
+		public event _IApplicationEvents_OnStartSearchEventHandler OnStartSearch
+		{
+		add
 		{
 			Monitor.Enter(this);
 			try
@@ -672,7 +694,7 @@ namespace TelviRel.Interop
 				int cookie = 0;
 				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnStartSearchDelegate = handler;
+				sinkHelper.m_OnStartSearchDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -680,8 +702,7 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
-
-		public void remove_OnStartSearch(_IApplicationEvents_OnStartSearchEventHandler handler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -693,7 +714,7 @@ namespace TelviRel.Interop
 					while (true)
 					{
 						_IApplicationEvents_SinkHelper sinkHelper = (_IApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sinkHelper.m_OnStartSearchDelegate != null && sinkHelper.m_OnStartSearchDelegate.Equals(handler))
+						if (sinkHelper.m_OnStartSearchDelegate != null && sinkHelper.m_OnStartSearchDelegate.Equals(value))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -718,8 +739,11 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
+		}
 
-		public void add_OnEndBuildingKnowledgebase(_IApplicationEvents_OnEndBuildingKnowledgebaseEventHandler handler)
+		public event _IApplicationEvents_OnEndBuildingKnowledgebaseEventHandler OnEndBuildingKnowledgebase
+		{
+		add
 		{
 			Monitor.Enter(this);
 			try
@@ -732,7 +756,7 @@ namespace TelviRel.Interop
 				int cookie = 0;
 				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnEndBuildingKnowledgebaseDelegate = handler;
+				sinkHelper.m_OnEndBuildingKnowledgebaseDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -740,8 +764,7 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
-
-		public void remove_OnEndBuildingKnowledgebase(_IApplicationEvents_OnEndBuildingKnowledgebaseEventHandler handler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -753,7 +776,7 @@ namespace TelviRel.Interop
 					while (true)
 					{
 						_IApplicationEvents_SinkHelper sinkHelper = (_IApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sinkHelper.m_OnEndBuildingKnowledgebaseDelegate != null && sinkHelper.m_OnEndBuildingKnowledgebaseDelegate.Equals(handler))
+						if (sinkHelper.m_OnEndBuildingKnowledgebaseDelegate != null && sinkHelper.m_OnEndBuildingKnowledgebaseDelegate.Equals(value))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -778,8 +801,11 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
+		}
 
-		public void add_OnStartBuildingKnowledgebase(_IApplicationEvents_OnStartBuildingKnowledgebaseEventHandler handler)
+		public event _IApplicationEvents_OnStartBuildingKnowledgebaseEventHandler OnStartBuildingKnowledgebase
+		{
+		add
 		{
 			Monitor.Enter(this);
 			try
@@ -792,7 +818,7 @@ namespace TelviRel.Interop
 				int cookie = 0;
 				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnStartBuildingKnowledgebaseDelegate = handler;
+				sinkHelper.m_OnStartBuildingKnowledgebaseDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -800,8 +826,7 @@ namespace TelviRel.Interop
 				Monitor.Exit(this);
 			}
 		}
-
-		public void remove_OnStartBuildingKnowledgebase(_IApplicationEvents_OnStartBuildingKnowledgebaseEventHandler handler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -813,7 +838,7 @@ namespace TelviRel.Interop
 					while (true)
 					{
 						_IApplicationEvents_SinkHelper sinkHelper = (_IApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (sinkHelper.m_OnStartBuildingKnowledgebaseDelegate != null && sinkHelper.m_OnStartBuildingKnowledgebaseDelegate.Equals(handler))
+						if (sinkHelper.m_OnStartBuildingKnowledgebaseDelegate != null && sinkHelper.m_OnStartBuildingKnowledgebaseDelegate.Equals(value))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -837,6 +862,7 @@ namespace TelviRel.Interop
 			{
 				Monitor.Exit(this);
 			}
+		}
 		}
 
 		/// <summary>
@@ -848,13 +874,8 @@ namespace TelviRel.Interop
 			this.m_ConnectionPointContainer = (UCOMIConnectionPointContainer)connectionPointContainer;
 		}
 
-		/// <summary>
-		/// Runs the finalizer logic now, then SuppressFinalize stops it from running a second time
-		/// during collection.
-		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
 			GC.SuppressFinalize(this);
 		}
 	}

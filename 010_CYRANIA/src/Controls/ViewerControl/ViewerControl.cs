@@ -1247,7 +1247,7 @@ namespace CYRANIA.Controls.ViewerControl
     {
       get
       {
-        if (viewerWrappedOcx.WindowMode == WindowMode.ViewerAndToolbar)
+        if (viewerWrappedOcx.WindowMode == WindowMode.WindowModePreview)
         {
           return true;
         }
@@ -1257,11 +1257,11 @@ namespace CYRANIA.Controls.ViewerControl
       {
         if(value)
         {
-          viewerWrappedOcx.WindowMode = WindowMode.ViewerAndToolbar;
+          viewerWrappedOcx.WindowMode = WindowMode.WindowModePreview;
         } 
         else
         {
-          viewerWrappedOcx.WindowMode = WindowMode.OnlyViewer;
+          viewerWrappedOcx.WindowMode = WindowMode.WindowModeNormal;
         }
       }
     }
@@ -1367,17 +1367,17 @@ namespace CYRANIA.Controls.ViewerControl
     #region GUI-Stuff
     private void fitInWindow(object sender, System.EventArgs e)
 		{
-			viewerWrappedOcx.FitMode = FitMode.FitInWindow;
+			viewerWrappedOcx.FitMode = FitMode.FitModeWindow;
 		}
 
 		private void fitWindowWidth(object sender, System.EventArgs e)
 		{
-			viewerWrappedOcx.FitMode = FitMode.FitWindowWidth;
+			viewerWrappedOcx.FitMode = FitMode.FitModeWidth;
 		}
 
 		private void fitWindowHeight(object sender, System.EventArgs e)
 		{
-			viewerWrappedOcx.FitMode = FitMode.FitWindowHeight;
+			viewerWrappedOcx.FitMode = FitMode.FitModeHeight;
 		}
 
 		private void zoomIn(object sender, System.EventArgs e)
@@ -1411,17 +1411,17 @@ namespace CYRANIA.Controls.ViewerControl
 			// to Portrait. Any other rotation value leaves the page unchanged.
 			switch (viewerWrappedOcx.PageRotation)
 			{
-				case PageRotation.Portrait:
-					viewerWrappedOcx.RotatePage(PageRotation.Landscape);
+				case PageRotation.RotationNone:
+					viewerWrappedOcx.RotatePage(PageRotation.Rotation90);
 					break;
-				case PageRotation.Landscape:
-					viewerWrappedOcx.RotatePage(PageRotation.UpsideDown);
+				case PageRotation.Rotation90:
+					viewerWrappedOcx.RotatePage(PageRotation.Rotation180);
 					break;
-				case PageRotation.UpsideDown:
-					viewerWrappedOcx.RotatePage(PageRotation.Landscape90);
+				case PageRotation.Rotation180:
+					viewerWrappedOcx.RotatePage(PageRotation.Rotation270);
 					break;
-				case PageRotation.Landscape90:
-					viewerWrappedOcx.RotatePage(PageRotation.Portrait);
+				case PageRotation.Rotation270:
+					viewerWrappedOcx.RotatePage(PageRotation.RotationNone);
 					break;
 			}
 		}
@@ -1757,7 +1757,7 @@ namespace CYRANIA.Controls.ViewerControl
       
       switch (currentViewingType)
       {
-        case ViewingType.Image:
+        case ViewingType.ViewingTypeCairo:
           if(previewing == PreviewMode.TextViewer)
           {
             plTextualView.Visible = false;
@@ -1788,7 +1788,7 @@ namespace CYRANIA.Controls.ViewerControl
           }
           break;
 
-        case ViewingType.Text:
+        case ViewingType.ViewingTypeOutsideIn:
           if(previewing == PreviewMode.TextViewer)
           {
             plTextualView.Visible = false;
@@ -1815,7 +1815,7 @@ namespace CYRANIA.Controls.ViewerControl
           }
           break;
 
-        case ViewingType.OtherBinaryFiles:
+        case ViewingType.ViewingTypePdf:
           if(previewing == PreviewMode.TextViewer)
           {
             plTextualView.Visible = false;
@@ -1906,7 +1906,7 @@ namespace CYRANIA.Controls.ViewerControl
     {
       // Every edit, including clearing with Escape, starts a new forward word-beginning search
       // from the cursor.
-      viewerWrappedOcx.Search(tbSearchText.Text, SearchType.SearchTypeWordBeginning, SearchFrom.SearchFromCursor, SearchDirection.DirectionForward);
+      viewerWrappedOcx.Search(tbSearchText.Text, SearchType.SearchTypeWordBeginning, SearchFrom.SearchFromCurrent, SearchDirection.SearchDirectionForward);
     }
 
     private void tbSearchText_DragDrop(object sender, DragEventArgs e)
@@ -1914,7 +1914,7 @@ namespace CYRANIA.Controls.ViewerControl
       // Replacing Text also raises TextChanged, so the same search runs again right after this
       // assignment.
       tbSearchText.Text = (string)e.Data.GetData(DataFormats.Text);
-      viewerWrappedOcx.Search(tbSearchText.Text, SearchType.SearchTypeWordBeginning, SearchFrom.SearchFromCursor, SearchDirection.DirectionForward);
+      viewerWrappedOcx.Search(tbSearchText.Text, SearchType.SearchTypeWordBeginning, SearchFrom.SearchFromCurrent, SearchDirection.SearchDirectionForward);
     }
 
     private void tbSearchText_DragEnter(object sender, DragEventArgs e)
@@ -2175,12 +2175,12 @@ namespace CYRANIA.Controls.ViewerControl
       if (previewing == PreviewMode.TextViewer)
       {
         previewing = PreviewMode.InternalViewer;
-        viewerWrappedOcx.WindowMode = WindowMode.ViewerAndToolbar;
+        viewerWrappedOcx.WindowMode = WindowMode.WindowModePreview;
       }
       else
       {
         previewing = PreviewMode.TextViewer;
-        viewerWrappedOcx.WindowMode = WindowMode.OnlyViewer;
+        viewerWrappedOcx.WindowMode = WindowMode.WindowModeNormal;
       }
       if (myPreviewModeChangedEventHandler != null)
       {
