@@ -504,8 +504,8 @@ namespace CYRANIA.Controls.AttributesControl
 									rbModifiedUnkown.Focus();
 								} else if (rbModifiedWeek.Checked) {
 									rbModifiedWeek.Focus();
-								} else if (rbReceivedMonth.Checked) {
-									rbReceivedMonth.Focus();
+								} else if (rbModifiedMonth.Checked) {
+									rbModifiedMonth.Focus();
 								} else if (rbModifiedYear.Checked) {
 									rbModifiedYear.Focus();
 								} else {
@@ -865,7 +865,7 @@ namespace CYRANIA.Controls.AttributesControl
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
 		private void plFiletype_VisibleChanged(object sender, System.EventArgs e)	{
-			if ((plFilename.Visible) && (FetchFiletypes != null) && (allPanelsArranged)) {
+			if ((plFiletype.Visible) && (FetchFiletypes != null) && (allPanelsArranged)) {
 				processAvailableFileTypes();
 			}
 			if (plFiletype.Visible) {

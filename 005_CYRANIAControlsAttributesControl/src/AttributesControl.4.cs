@@ -258,12 +258,10 @@ namespace CYRANIA.Controls.AttributesControl
 			if (char.IsDigit(e.KeyChar) || e.KeyChar == 0x8 || e.KeyChar == 13)
 			{
 				e.Handled = false;
-				Text = "false";
 			}
 			else
 			{
 				e.Handled = true;
-				Text = "false";
 			}
 		}
 

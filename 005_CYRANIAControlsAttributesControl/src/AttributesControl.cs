@@ -7,19 +7,6 @@ using System.Resources;
 using System.Windows.Forms;
 
 namespace CYRANIA.Controls.AttributesControl {
-  /// <summary>
-  /// The host supplies folder names through this delegate.
-  /// </summary>
-  public delegate String[] FetchFoldernames();
-  /// <summary>
-  /// The host supplies the list of file types that can be offered for filtering.
-  /// </summary>
-  public delegate String[] FetchAvailableFiletypes();
-  /// <summary>
-  /// The host reports through this delegate whether the knowledge base data can be reached.
-  /// </summary>
-  public delegate Boolean IsKnowledgbaseDataAccessible();
-  
 	public partial class AttributesControl : System.Windows.Forms.UserControl {
     
     public FetchFoldernames FetchFolders;
@@ -162,7 +149,6 @@ namespace CYRANIA.Controls.AttributesControl {
     private System.Windows.Forms.Label stFiletype;
     private System.Windows.Forms.Button btSelectNone;
     private System.Windows.Forms.Button btSelectAll;
-    private delegate void SizeModifiedDelegate(Object sender, EventArgs e);
     private SizeModifiedDelegate b;
     /// <summary> 
     /// Erforderliche Designervariable.
