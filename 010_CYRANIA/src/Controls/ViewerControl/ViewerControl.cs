@@ -1776,6 +1776,8 @@ namespace CYRANIA.Controls.ViewerControl
           // 1.
           if(viewerWrappedOcx.CairoPageCount > 1)
           {
+            // Removed first, so a second multi-page document does not join the handler twice.
+            navigationControl.OnValueChanged -= new NavigationControl.ValueChanged(navigationControl_OnValueChanged);
             navigationControl.OnValueChanged += new NavigationControl.ValueChanged(navigationControl_OnValueChanged);
             navigationControl.Visible = true;
             navigationControl.CurrentValue = 1;
