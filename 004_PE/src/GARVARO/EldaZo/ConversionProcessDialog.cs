@@ -8,7 +8,6 @@ using CYRANIA.Logging;
 using System.Resources;
 using TelviRel.Interop;
 using System.Diagnostics;
-using GARVARO.EldaZoStudio;
 using System.Collections.Specialized;
 
 namespace GARVARO.EldaZo

@@ -1,4 +1,4 @@
-namespace GARVARO.EldaZo {
+namespace PE.EldaZo {
     public partial class EldaZo : System.Windows.Forms.Form {
 
         /// <summary>

@@ -11,7 +11,6 @@ using System.Globalization;
 using System.Resources;
 using Microsoft.Win32;
 
-using GARVARO.EldaZo.Schedule;
 using CYRANIA.Shared;
 using CYRANIA.Logging;
 using TelviRel.Interop;
@@ -20,7 +19,7 @@ using CYRANIA.Controls.ChartControl;
 using CYRANIA.Controls.ViewerControl;
 using CYRANIA.Controls.AttributesControl;
 
-namespace GARVARO.EldaZo
+namespace PE.EldaZo
 {
 	/// <summary>
 	/// Main Form of the EldaZo-Application

@@ -9,21 +9,15 @@ using System.Timers;
 using System.Web;
 using System.Windows.Forms;
 
-using Microsoft.Office.Interop.Outlook;
 
-using GARVARO.TelviReler;
 
 using TD.SandBar;
 
-using GARVARO.Shared.Controls;
-using GARVARO.Shared.HelperControls;
-using GARVARO.Shared.Logging;
 
-using GARVARO.Shared;
 
 #endregion
 
-namespace GARVARO.EldaZo
+namespace PE.EldaZo
 {
 	public partial class EldaZo : System.Windows.Forms.Form
 	{

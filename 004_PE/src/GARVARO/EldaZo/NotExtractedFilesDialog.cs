@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using Sbt.XPExplorerBar;
 using System.Windows.Forms;
 using System.Resources;
 using System.Reflection;

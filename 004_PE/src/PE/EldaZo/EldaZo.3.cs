@@ -4,11 +4,6 @@ using System.Windows.Forms;
 using System.Text;
 using System.Resources;
 using System.Data;
-using Interop_TelviRel;
-using PE.CYRANIA.Controls.DeskForm;
-using PE.CYRANIA.Controls.ContextPanel;
-using PE.CYRANIA.Controls.ResultObjects.Viewer;
-using PE.CYRANIA.Logging;
 
 namespace PE.EldaZo
 {
@@ -303,7 +298,7 @@ namespace PE.EldaZo
             this.attributesControl.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("attributesControl.AutoScrollMinSize")));
             this.attributesControl.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("attributesControl.BackgroundImage")));
             this.attributesControl.BinarySize = "100";
-            this.attributesControl.BinarySizeSpan = PE.CYRANIA.Controls.AttributesControl.SizeOptions.MeasuredInByte;
+            this.attributesControl.BinarySizeSpan = CYRANIA.Controls.AttributesControl.SizeOptions.Unknown;
             this.attributesControl.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("attributesControl.Dock")));
             this.attributesControl.Enabled = ((bool)(resources.GetObject("attributesControl.Enabled")));
             this.attributesControl.Filename = "";
@@ -323,11 +318,11 @@ namespace PE.EldaZo
             this.attributesControl.ModifiedPanelEnabled = true;
             this.attributesControl.ModifiedPanelVisible = false;
             this.attributesControl.ModifyDateFrom = new System.DateTime(2006, 3, 3, 0, 0, 53, 863);
-            this.attributesControl.ModifyDateTimeSpan = PE.CYRANIA.Controls.AttributesControl.DateOptions.MeasuredInDay;
+            this.attributesControl.ModifyDateTimeSpan = CYRANIA.Controls.AttributesControl.DateOptions.Unknown;
             this.attributesControl.ModifyDateTo = new System.DateTime(2006, 3, 10, 13, 11, 53, 863);
             this.attributesControl.Name = "attributesControl";
             this.attributesControl.ReceiveDateFrom = new System.DateTime(2006, 3, 3, 0, 0, 53, 863);
-            this.attributesControl.ReceiveDateTimeSpan = PE.CYRANIA.Controls.AttributesControl.DateOptions.MeasuredInDay;
+            this.attributesControl.ReceiveDateTimeSpan = CYRANIA.Controls.AttributesControl.DateOptions.Unknown;
             this.attributesControl.ReceiveDateTo = new System.DateTime(2006, 3, 10, 13, 11, 53, 863);
             this.attributesControl.ReceivedPanelEnabled = true;
             this.attributesControl.ReceivedPanelVisible = false;
@@ -345,7 +340,7 @@ namespace PE.EldaZo
             this.attributesControl.TabIndex = ((int)(resources.GetObject("attributesControl.TabIndex")));
             this.toolTip.SetToolTip(this.attributesControl, resources.GetString("attributesControl.ToolTip"));
             this.attributesControl.Visible = ((bool)(resources.GetObject("attributesControl.Visible")));
-            this.attributesControl.SizeModified += new PE.CYRANIA.Controls.AttributesControl.AttributesControl.SizeModifiedDelegate(this.attributesControl_SizeModified);
+            this.attributesControl.SizeModified += new CYRANIA.Controls.AttributesControl.AttributesControl.SizeModifiedDelegate(this.attributesControl_SizeModified);
             this.attributesControl.Validated += new System.EventHandler(this.attributesControl_Validated);
             this.expContextActions.AccessibleDescription = resources.GetString("expContextActions.AccessibleDescription");
             this.expContextActions.AccessibleName = resources.GetString("expContextActions.AccessibleName");

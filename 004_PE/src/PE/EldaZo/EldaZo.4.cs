@@ -8,9 +8,7 @@ using CYRANIA.Controls.HelperControls;
 using CYRANIA.Controls.AttributesControl;
 using CYRANIA.Controls.ResultListControl;
 using CYRANIA.Logging;
-using ASSASrvLib;
 using XPExplorerBar;
-using SandBar;
 
 
 namespace PE.EldaZo

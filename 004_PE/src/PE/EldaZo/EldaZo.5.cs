@@ -4,14 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Text;
 using MsOutl85Lib;
-using PE.TelviRel.Interop;
-using PE.AttributesControl;
-using PE.ViewerControl;
-using PE.HelperControls;
-using PE.ChartControl;
-using PE.ResultListControl;
-using PE.Logging;
-using SandBar;
 using XPExplorerBar;
 
 namespace PE.EldaZo

@@ -295,7 +295,6 @@ namespace PE.EldaZo
 		}
 		
 		private delegate void documentInfoInvoker(int currentProgress, string document);
-		private delegate void onStartSearchInvoker(string knowledgebase);
 		private delegate void endConvertingKnowledgebaseInvoker(string knowledgebase);
 		private delegate void showLicenseDlgInvoker(int handle);
 

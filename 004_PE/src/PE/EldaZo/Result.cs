@@ -23,7 +23,7 @@ namespace PE.EldaZo
 		public string Folder{get{return ((TelviRel.Interop.IPEResult)peResult).Folder;}}
 		public float Relevance{get{return ((TelviRel.Interop.IPEResult)peResult).Relevance;}}
 		public string FullName{get{return ((TelviRel.Interop.IPEResult)peResult).FullName;}}
-		public ResultDocumentType DocumentType{get{return ((TelviRel.Interop.IPEResult)peResult).DocumentType;}}
+		public ResultDocumentType DocumentType{get{return (ResultDocumentType)((TelviRel.Interop.IPEResult)peResult).DocumentType;}}
 		public int BinarySize{get{return ((TelviRel.Interop.IPEResult)peResult).BinarySize;}}
 		public string DisplayFolder{get{return ((TelviRel.Interop.IPEResult)peResult).DisplayFolder;}}
 		public string FormatedBinarySize{get{return ((TelviRel.Interop.IPEResult)peResult).FormatedBinarySize;}}
@@ -39,6 +39,9 @@ namespace PE.EldaZo
 		public DateTime ModifiedTime{get{return ((TelviRel.Interop.IPEResult)peResult).ModifiedTime;}}
 		public int AsciiSize {get{return ((TelviRel.Interop.IPEResult)peResult).Size;}}
 		public string Extension{get{return ((TelviRel.Interop.IPEResult)peResult).FileType;}}
+		public string Subject{get{return ((TelviRel.Interop.IPEResult)peResult).Subject;}}
+		public string Sender{get{return ((TelviRel.Interop.IPEResult)peResult).Sender;}}
+		public string OutlookProfile{get{return ((TelviRel.Interop.IPEResult)peResult).OutlookProfile;}}
 
 		public Result()
 		{

@@ -8,7 +8,6 @@ using CYRANIA.Shared;
 using CYRANIA.Logging;
 using System.Diagnostics;
 
-using PE.EldaZo;
 using CYRANIA.Controls.ViewerControl;
 using CYRANIA.Controls.AttributesControl;
 
@@ -177,7 +176,7 @@ namespace PE.EldaZo
 		private const string SEARCH_DEFAULT_SEARCHTEXT = "";
 
 		private const int FILTER_DEFAULT_SETTINGS_BINARYSIZE = 0;
-		private const CYRANIA.Controls.AttributesControl.SizeOptions FILTER_DEFAULT_SETTINGS_BINARYSIZESPAN = CYRANIA.Controls.AttributesControl.SizeOptions.Any;
+		private const CYRANIA.Controls.AttributesControl.SizeOptions FILTER_DEFAULT_SETTINGS_BINARYSIZESPAN = CYRANIA.Controls.AttributesControl.SizeOptions.Unknown;
 		private const string FILTER_DEFAULT_SETTINGS_FILENAME = "";
 		private const string FILTER_DEFAULT_SETTINGS_FOLDERNAME = "";
 		/// <summary>
@@ -187,8 +186,8 @@ namespace PE.EldaZo
 		/// </summary>
 		private DateTime FILTER_DEFAULT_SETTINGS_MODIFYDATEFROM = DateTime.Now;
 		private DateTime FILTER_DEFAULT_SETTINGS_MODIFYDATETO = DateTime.Now;
-		private const CYRANIA.Controls.AttributesControl.DateOptions FILTER_DEFAULT_SETTINGS_MODIFYDATESPAN = CYRANIA.Controls.AttributesControl.DateOptions.AnyTime;
-		private const CYRANIA.Controls.AttributesControl.DateOptions FILTER_DEFAULT_SETTINGS_RECEIVEDATESPAN = CYRANIA.Controls.AttributesControl.DateOptions.AnyTime;
+		private const CYRANIA.Controls.AttributesControl.DateOptions FILTER_DEFAULT_SETTINGS_MODIFYDATESPAN = CYRANIA.Controls.AttributesControl.DateOptions.Unknown;
+		private const CYRANIA.Controls.AttributesControl.DateOptions FILTER_DEFAULT_SETTINGS_RECEIVEDATESPAN = CYRANIA.Controls.AttributesControl.DateOptions.Unknown;
 		private DateTime FILTER_DEFAULT_SETTINGS_RECEIVEDATEFROM = DateTime.Now;
 		private DateTime FILTER_DEFAULT_SETTINGS_RECEIVEDATETO = DateTime.Now;
 		private const string FILTER_DEFAULT_SETTINGS_SENDER	= "";
