@@ -223,6 +223,22 @@ namespace CYRANIA.Logging
    return internalLog(Class, Method, Key, Value, LOGLEVEL_TRACE_INSERT);
   }
 
+  // The short forms log at the caller's place, as the forms with a StackTrace made there do.
+  public bool Trace()
+  {
+   return Trace(null, null, new StackTrace(1, true));
+  }
+
+  public bool Debug(string message)
+  {
+   return Debug(message, null, new StackTrace(1, true));
+  }
+
+  public bool Warning(string message)
+  {
+   return Warning(message, null, new StackTrace(1, true));
+  }
+
   //Tracemeldung in die Datei schreiben
   public bool Trace(string message1, string message2, StackTrace st)
   {

@@ -10,6 +10,7 @@ using System.Collections.Specialized;
 using System.Globalization;
 using System.Resources;
 using Microsoft.Win32;
+using GARVARO.EldaZo;
 
 using CYRANIA.Shared;
 using CYRANIA.Logging;
@@ -191,7 +192,7 @@ namespace PE.EldaZo
         private void mbiHelp_Activate(object sender, System.EventArgs e)
 		{
 			log.Trace(null, null, new StackTrace(0, true));
-			string _filename = Path.Combine(Application.StartupPath, HELP_FILENAME);
+			string _filename = Path.Combine(System.Windows.Forms.Application.StartupPath, HELP_FILENAME);
 			Help.ShowHelp(this, _filename, HELP_URL_SEARCH);
 		}
 
@@ -547,7 +548,7 @@ namespace PE.EldaZo
 				settings.ConversionMode = conversionSelectDialog.SelectedMode;
 
 				// Any other mode, such as a later conversion, does nothing here.
-				if(settings.ConversionMode == ConversionSelectDialog.ConversionMode.Now)
+				if(settings.ConversionMode == ConversionSelectDialog.ConversionMode.ConvertNow)
 					convertNow();
 				else if(settings.ConversionMode == ConversionSelectDialog.ConversionMode.NoConvert)
 					convertNot();

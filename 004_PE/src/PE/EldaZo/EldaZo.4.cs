@@ -308,12 +308,12 @@ namespace PE.EldaZo
 			this.helpProvider.SetHelpNavigator(this.viewerControl, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("viewerControl.HelpNavigator"))));
 			this.helpProvider.SetHelpString(this.viewerControl, resources.GetString("viewerControl.HelpString"));
 			this.viewerControl.HighlightColors = "11,0,1;10,0,1;10,0,1;10,0,0;7,0,0;";
-			this.viewerControl.Highlighting = CYRANIA.Controls.ViewerControl.HighlightMode.None;
+			this.viewerControl.Highlighting = CYRANIA.Controls.ViewerControl.HighlightMode.TextMarks;
 			this.viewerControl.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("viewerControl.ImeMode")));
 			this.viewerControl.Location = ((System.Drawing.Point)(resources.GetObject("viewerControl.Location")));
 			this.viewerControl.Name = "viewerControl";
 			this.viewerControl.PreviewEnabled = true;
-			this.viewerControl.Previewing = CYRANIA.Controls.ViewerControl.PreviewMode.Normal;
+			this.viewerControl.Previewing = CYRANIA.Controls.ViewerControl.PreviewMode.InternalViewer;
 			this.viewerControl.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("viewerControl.RightToLeft")));
 			this.helpProvider.SetShowHelp(this.viewerControl, ((bool)(resources.GetObject("viewerControl.ShowHelp"))));
 			this.viewerControl.Size = ((System.Drawing.Size)(resources.GetObject("viewerControl.Size")));

@@ -26,7 +26,7 @@ namespace PE.EldaZo
 		[STAThread]
 		private static void Main(string[] args)
 		{
-			Application.DoEvents();
+			System.Windows.Forms.Application.DoEvents();
 
 			bool createdNew;
 			// The named mutex is created owned; createdNew is false when another process already
@@ -42,7 +42,7 @@ namespace PE.EldaZo
 			}
 			else
 			{
-				Application.Run(new EldaZo(args));
+				System.Windows.Forms.Application.Run(new EldaZo(args));
 				// Keeps the mutex reachable until Application.Run returns; otherwise the garbage
 				// collector could release it while the window is open and let a second instance
 				// start.
@@ -373,7 +373,7 @@ namespace PE.EldaZo
 
 	// http://www.codeproject.com/net/HelpProviderEx.asp?df=100&forumid=3307&exp=0&select=1332648
 	// http://www.codeproject.com/net/HelpProviderEx2.asp?df=100&forumid=3307&exp=0&select=1341218
-	helpProvider.HelpNamespace = Path.Combine(Application.StartupPath, HELP_FILENAME);
+	helpProvider.HelpNamespace = Path.Combine(System.Windows.Forms.Application.StartupPath, HELP_FILENAME);
 
 	// Adapt MinimumSize of form to screen resolution
 	int width = Screen.PrimaryScreen.Bounds.Width;

@@ -17,6 +17,8 @@ using CYRANIA.Controls.ViewerControl;
 using CYRANIA.Controls.AttributesControl;
 using CYRANIA.Shared;
 using CYRANIA.Logging;
+using GARVARO.EldaZo;
+using ResultDocumentType = CYRANIA.Controls.ResultListControl.ResultDocumentType;
 
 namespace PE.EldaZo
 {
@@ -519,7 +521,7 @@ namespace PE.EldaZo
 		{
 			log.Trace();
 			
-			PEStringList errorList = new PEStringListClass();
+			PEStringList errorList;
 			Int32 addedFiles = 0; 
 			Int32 removedFiles = 0;
 			// Update mode 1 updates the index; 0 is used when the rebuild box is checked.
@@ -527,7 +529,7 @@ namespace PE.EldaZo
 			if (cbRebuild.Checked)
 				updateMode = 0; 
 			
-			int returnCode = telviReler.Rebuild(settings.SelectedKnowledgebase, updateMode, ref errorList, ref addedFiles, ref removedFiles);
+			int returnCode = telviReler.Rebuild(settings.SelectedKnowledgebase, updateMode, out errorList, out addedFiles, out removedFiles);
 			
 			// Return codes 4 and 8 report the license limit and a full disk. In those cases the
 			// error list is not copied and no finish dialog is shown.

@@ -17,6 +17,7 @@ using CYRANIA.Controls.ViewerControl;
 using CYRANIA.Controls.ResultListControl;
 using CYRANIA.Controls.AttributesControl;
 using CYRANIA.Controls.ChartControl;
+using ResultDocumentType = CYRANIA.Controls.ResultListControl.ResultDocumentType;
 
 
 namespace PE.EldaZo
@@ -34,7 +35,7 @@ namespace PE.EldaZo
 		{
 			showStatusBarLeft(rm.GetString("IDS_LOADING_DOCUMENT"));
 
-			if (previewMode == PreviewMode.Text)
+			if (previewMode == PreviewMode.TextViewer)
 			{
 				// use cached textextract
 				if (cachedTextextractFile == System.String.Empty)

@@ -528,7 +528,7 @@ namespace PE.EldaZo
 			logFilename = Path.Combine(logFilename, LOG_FILENAME);
 
 			log = new Logging();
-			log.Init(logFilename, LoggingMode.File);
+			log.Init(logFilename, LoggingMode.Append);
 			log.SetLogLevel(LOG_LEVEL);
 			log.AdditionalLine("-----------------", 4);
 			log.Info("application started", null, new System.Diagnostics.StackTrace(0, true));

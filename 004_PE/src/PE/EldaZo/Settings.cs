@@ -463,7 +463,7 @@ namespace PE.EldaZo
 			Rebuild										= SEARCH_DEFAULT_SETTINGS_REBUILD;
 
 			// viewer defaults
-			HighlightsMode = HighlightMode.AllFueds;
+			HighlightsMode = HighlightMode.TextMarks;
 			UseAdobe = false;
 			HighlightColors = "11,0,1;10,0,1;10,0,1;10,0,0;7,0,0;";
 
