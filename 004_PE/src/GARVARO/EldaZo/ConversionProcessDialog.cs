@@ -20,7 +20,7 @@ namespace GARVARO.EldaZo
 		private System.Windows.Forms.ProgressBar pbConversion;
 		private System.Windows.Forms.ListBox lbKnowledgebases;
 		private System.Windows.Forms.Label stExplanation;
-		private ApplicationClass telviReler;
+		private TelviRel.Interop.Application telviReler;
 
 		private int currentKb;
 		private int maxKb;
@@ -36,7 +36,7 @@ namespace GARVARO.EldaZo
 		/// <summary>
 		/// knowledgeBases must not be null, because it is enumerated to fill the list.
 		/// </summary>
-		public ConversionProcessDialog(ApplicationClass winSearch, Logging log, bool conversion, StringCollection knowledgeBases)
+		public ConversionProcessDialog(TelviRel.Interop.Application winSearch, Logging log, bool conversion, StringCollection knowledgeBases)
 		{
             this.conversion = conversion;
 			this.telviReler = winSearch;
@@ -171,7 +171,7 @@ namespace GARVARO.EldaZo
 		}
 		#endregion
 		
-		public ApplicationClass WinSearch {
+		public TelviRel.Interop.Application WinSearch {
 			set{
 				this.telviReler = value;
 			}
@@ -241,6 +241,45 @@ namespace GARVARO.EldaZo
 		}
 
 		private delegate void documentInfoInvoker(int currentProgress, string document);
+
+		/// <summary>
+		/// Runs on tdConversion: each knowledge base is loaded, which makes the server convert it (or, when
+		/// only resetting, take it as it is), then the dialog closes.
+		/// </summary>
+		private void convertKnowledgebase()
+		{
+			log.Trace(null, null, new StackTrace(0, true));
+			telviReler.OnStartInitKnowledgebase += new _IApplicationEvents_OnStartInitKnowledgebaseEventHandler(telviReler_OnStartInitKnowledgebase);
+			telviReler.OnEndInitKnowledgebase += new _IApplicationEvents_OnEndInitKnowledgebaseEventHandler(telviReler_OnEndInitKnowledgebase);
+			telviReler.OnStartConvertingKnowledgebase += new _IApplicationEvents_OnStartConvertingKnowledgebaseEventHandler(telviReler_OnStartConvertingKnowledgebase);
+			telviReler.OnEndConvertingKnowledgebase += new _IApplicationEvents_OnEndConvertingKnowledgebaseEventHandler(telviReler_OnEndConvertingKnowledgebase);
+			telviReler.OnConversionInfo += new _IApplicationEvents_OnConversionInfoEventHandler(telviReler_OnConversionInfo);
+			maxKb = knowledgeBases.Count;
+			for (currentKb = 0; currentKb < maxKb; currentKb++)
+				telviReler.SetActiveKnowledgeBase(knowledgeBases[currentKb]);
+			telviReler.OnStartInitKnowledgebase -= new _IApplicationEvents_OnStartInitKnowledgebaseEventHandler(telviReler_OnStartInitKnowledgebase);
+			telviReler.OnEndInitKnowledgebase -= new _IApplicationEvents_OnEndInitKnowledgebaseEventHandler(telviReler_OnEndInitKnowledgebase);
+			telviReler.OnStartConvertingKnowledgebase -= new _IApplicationEvents_OnStartConvertingKnowledgebaseEventHandler(telviReler_OnStartConvertingKnowledgebase);
+			telviReler.OnEndConvertingKnowledgebase -= new _IApplicationEvents_OnEndConvertingKnowledgebaseEventHandler(telviReler_OnEndConvertingKnowledgebase);
+			telviReler.OnConversionInfo -= new _IApplicationEvents_OnConversionInfoEventHandler(telviReler_OnConversionInfo);
+			this.Invoke(new MethodInvoker(this.Close));
+		}
+
+		/// <summary>
+		/// A knowledge base starts loading: it is marked in the list, and the bar spans 100 for each.
+		/// </summary>
+		private void startInitKnowledgebaseInvoker()
+		{
+			log.Trace(null, null, new StackTrace(0, true));
+			pbConversion.Maximum = 100 * maxKb;
+			lbKnowledgebases.SelectedIndex = currentKb;
+		}
+
+		private void startEndKnowledgebaseInvoker()
+		{
+			log.Trace(null, null, new StackTrace(0, true));
+			pbConversion.Value = 100 * (currentKb + 1);
+		}
 		
 		private void ConversionDialog_Load(object sender, System.EventArgs e)
 		{

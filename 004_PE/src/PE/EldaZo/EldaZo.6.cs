@@ -452,8 +452,9 @@ namespace PE.EldaZo
 			}
 			killThreads();
 
-			// Release COM object of server
-			Marshal.ReleaseComObject(telviReler);
+			// Release COM object of server (the engine stand-in is none)
+			if (telviReler != null && Marshal.IsComObject(telviReler))
+				Marshal.ReleaseComObject(telviReler);
 
 			// Force immediate garbage collection
 			GC.Collect();

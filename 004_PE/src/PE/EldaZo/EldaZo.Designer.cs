@@ -36,14 +36,14 @@ namespace PE.EldaZo
             CheckBox cbRebuild0 = this.cbRebuild;
             ComboBox cmbKnowledgebases0 = this.cmbKnowledgebases;
             ComboBox cmbKnowledgebasesSimpleMode0 = this.cmbKnowledgebasesSimpleMode;
-            ToolBar tobQuery0 = this.tobQuery;
+            TD.SandBar.ToolBar tobQuery0 = this.tobQuery;
             MenuButtonItem mbiSaveQuery0 = this.mbiSaveQuery;
             MenuButtonItem mbiSaveAsQuery0 = this.mbiSaveAsQuery;
             MenuButtonItem mbiOpenQuery0 = this.mbiOpenQuery;
             MenuButtonItem mbiRecentQuery10 = this.mbiRecentQuery1;
             MenuButtonItem mbiRecentQuery20 = this.mbiRecentQuery2;
             MenuButtonItem mbiRecentQuery30 = this.mbiRecentQuery3;
-            ToolBar tobResults0 = this.tobResults;
+            TD.SandBar.ToolBar tobResults0 = this.tobResults;
             MenuButtonItem mbiStartAssignedApplication0 = this.mbiStartAssignedApplication;
             MenuButtonItem mbiSendViaMail0 = this.mbiSendViaMail;
             MenuButtonItem mbiPrint0 = this.mbiPrint;

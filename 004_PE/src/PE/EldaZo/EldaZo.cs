@@ -193,7 +193,7 @@ namespace PE.EldaZo
 		/// This stays null until a connection to the search server is made. Code using it must
 		/// check for null.
 		/// </summary>
-		private TelviRel.Interop.ApplicationClass telviReler = null;
+		private TelviRel.Interop.Application telviReler = null;
 		/// <summary>
 		/// result set of a search
 		/// </summary>

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using CYRANIA.Controls.HelperControls;
 
 namespace PE.EldaZo
 {
@@ -9,7 +8,7 @@ namespace PE.EldaZo
 	/// </summary>
 	public class PropertiesDialog : Form
 	{
-		private PropertyList propertyList = new PropertyList();
+		private CYRANIA.Controls.HelperControls.PropertyList propertyList = new CYRANIA.Controls.HelperControls.PropertyList();
 
 		public PropertiesDialog()
 		{
