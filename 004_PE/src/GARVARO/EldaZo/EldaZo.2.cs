@@ -70,32 +70,31 @@ namespace PE.EldaZo {
             // attachment types they are only offered when Outlook or Outlook Express is enabled;
             // plain files and web roots never need it.
             switch (resultListControl.CurrentSelectedResult.DocumentType) {
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_MAIL:
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_MAIL:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookMail:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookExMail:
                     if ((isOutlookEnabled() || isOutlookExpressEnabled()))
                         menuitemSaveMailToFolderVisible = true;
                     break;
 
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSWD_SUMMARY:
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSPP_SUMMARY:
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSXLS_SUMMARY:
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSCALENDAR_SUMMARY:
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSCONTACT_SUMMARY:
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_SUMMARY:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSWD_SUMMARY:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSPP_SUMMARY:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSXLS_SUMMARY:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSCALENDAR_SUMMARY:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSCONTACT_SUMMARY:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_SUMMARY:
                     if ((isOutlookEnabled() || isOutlookExpressEnabled())) {
                         menuitemSaveMailToFolderVisible = true;
                         menuitemSaveToFolderVisible = true;
                     }
                     break;
 
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_ARCHIVE_ATTACH:
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_CMPDOC_ATTACH:
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_MAIL_ATTACH:
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_ATTACH:
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_ATTACH:
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM:
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM_HTML:
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_WEB_HTML:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookMailAttachmentArchive:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_CMPDOC_ATTACH:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookMailAttachment:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookExMailAttachment:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM_HTML:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_WEB_HTML:
                     if ((isOutlookEnabled() || isOutlookExpressEnabled())){
                         menuitemSaveMailToFolderVisible = true;
                         menuitemSaveToFolderVisible = true;
@@ -103,17 +102,17 @@ namespace PE.EldaZo {
                     }
                     break;
 
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_WEB_ROOT:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.WebDoc:
                     menuitemSaveToFolderVisible = true;
                     break;
                     
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_FILESYSTEM_FILE:
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.HTTP_FILE:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.File:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.FileWebDoc:
                     menuitemSaveToFolderVisible = true;
                     menuitemOpenFolderVisible = true;
                     break;
 
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_ARCHIVE:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.FileArchive:
                     menuitemSaveToFolderVisible = true;
                     menuitemSaveArchiveVisible = true;
                     menuitemOpenFolderVisible = true;
@@ -122,7 +121,7 @@ namespace PE.EldaZo {
                         menuitemSendArchiveVisible = true;
                     break;
 
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_MAIL:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_MAIL:
                     if ((isOutlookEnabled() || isOutlookExpressEnabled())) {
                         menuitemOpenArchiveVisible = true;
                         menuitemSaveArchiveVisible = true;
@@ -131,8 +130,8 @@ namespace PE.EldaZo {
                     }
                     break;
 
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_ATTACH_MAIL:
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM_MAIL:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookEmbeddedMail:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM_MAIL:
                     if ((isOutlookEnabled() || isOutlookExpressEnabled())) {
                         menuitemOpenArchiveVisible = true;
                         menuitemSaveArchiveVisible = true;
@@ -143,7 +142,7 @@ namespace PE.EldaZo {
                     }
                     break;
 
-                case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.HTTP_FILE_ARCHIVE:
+                case CYRANIA.Controls.ResultListControl.ResultDocumentType.FileArchiveWebDoc:
                     menuitemSaveToFolderVisible = true;
                     menuitemOpenArchiveVisible = true;
                     menuitemSaveArchiveVisible = true;
@@ -447,30 +446,29 @@ namespace PE.EldaZo {
                 Result result = (Result)resultListControl.CurrentSelectedResult;
 
                 switch (result.DocumentType) {
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_ARCHIVE_ATTACH:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_CMPDOC_ATTACH:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_MAIL_ATTACH:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_ATTACH:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_MAIL:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_ATTACH:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_MAIL:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM_HTML:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSWD_SUMMARY:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSPP_SUMMARY:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSXLS_SUMMARY:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSCALENDAR_SUMMARY:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSCONTACT_SUMMARY:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_SUMMARY:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_WEB_HTML:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookMailAttachmentArchive:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_CMPDOC_ATTACH:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookMailAttachment:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookMail:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookExMailAttachment:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookExMail:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM_HTML:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSWD_SUMMARY:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSPP_SUMMARY:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSXLS_SUMMARY:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSCALENDAR_SUMMARY:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSCONTACT_SUMMARY:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_SUMMARY:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_WEB_HTML:
                         // make a copy in temp dir
                         sTempDir = result.peResult.Save(System.IO.Path.GetTempPath());
                         // open temp file
                         openFileWithAssociatedApp(sTempDir, false, false, true);
                         break;
 
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_FILESYSTEM_FILE: 
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.HTTP_FILE:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.File: 
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.FileWebDoc:
                         // File system and HTTP hits are opened in place from their folder and file
                         // name, so no temporary copy is made.
                         sTempDir = System.IO.Path.Combine(result.Folder, result.Filename);
@@ -478,7 +476,7 @@ namespace PE.EldaZo {
                         openFileWithAssociatedApp(sTempDir, false, false, true);
                         break; 
    
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_WEB_ROOT: {
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.WebDoc: {
                         // Web roots are opened by their original address, so the result must be a
                         // PEResultServer or the cast throws into the catch below.
                         TelviRel.Interop.PEResultServer server = (TelviRel.Interop.PEResultServer)result.peResult;
@@ -487,11 +485,11 @@ namespace PE.EldaZo {
                         break;
                     }
                     
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_ARCHIVE:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_ATTACH_MAIL:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_MAIL:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM_MAIL:
-                    case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.HTTP_FILE_ARCHIVE:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.FileArchive:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookEmbeddedMail:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_MAIL:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM_MAIL:
+                    case CYRANIA.Controls.ResultListControl.ResultDocumentType.FileArchiveWebDoc:
                         // make a copy in tempdir
                         sTempDir = result.peResult.Save(System.IO.Path.GetTempPath());
                         // open temp file
@@ -536,8 +534,8 @@ namespace PE.EldaZo {
 
                     switch (result.DocumentType) {
 
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_FILESYSTEM_FILE:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.HTTP_FILE:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.File:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.FileWebDoc:
 
                             // compose file to send
                             filenameSaved = System.IO.Path.Combine(result.Folder, result.Filename);
@@ -549,34 +547,33 @@ namespace PE.EldaZo {
                             attachmentList.Add(filenameSaved);
                             break;
 
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_WEB_ROOT:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.WebDoc:
 
                             // Web roots are sent as a link to their display folder, not as an
                             // attachment.
                             urlList.Add(result.peResult.DisplayFolder);
                             break;
 
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_ARCHIVE_ATTACH:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_CMPDOC_ATTACH:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_MAIL_ATTACH:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_ATTACH:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_MAIL:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_ATTACH:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_MAIL:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM_HTML:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_ARCHIVE:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_MAIL:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_ATTACH_MAIL:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM_MAIL:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSWD_SUMMARY:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSPP_SUMMARY:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSXLS_SUMMARY:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSCALENDAR_SUMMARY:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSCONTACT_SUMMARY:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_SUMMARY:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_WEB_HTML:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.HTTP_FILE_ARCHIVE:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookMailAttachmentArchive:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_CMPDOC_ATTACH:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookMailAttachment:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookMail:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookExMailAttachment:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookExMail:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM_HTML:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.FileArchive:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_MAIL:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookEmbeddedMail:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM_MAIL:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSWD_SUMMARY:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSPP_SUMMARY:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSXLS_SUMMARY:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSCALENDAR_SUMMARY:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSCONTACT_SUMMARY:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_SUMMARY:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_WEB_HTML:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.FileArchiveWebDoc:
                             // A single item that cannot be saved is reported and skipped so the
                             // other hits still go into the mail.
                             try {
@@ -661,8 +658,8 @@ namespace PE.EldaZo {
 
                     switch (result.DocumentType) {
 
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_FILESYSTEM_FILE:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.HTTP_FILE:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.File:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.FileWebDoc:
                             // compose file to print
                             sTempDir = System.IO.Path.Combine(result.Folder, result.Filename);
                             // Files on disk are printed in place; every other type is saved to the
@@ -671,28 +668,27 @@ namespace PE.EldaZo {
                             printFileWithAssociatedApp(sTempDir, false);
                             break;
 
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_ARCHIVE_ATTACH:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_CMPDOC_ATTACH:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_MAIL_ATTACH:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_ATTACH:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_MAIL:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_ATTACH:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_MAIL:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM_HTML:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_ARCHIVE:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_MAIL:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_ATTACH_MAIL:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM_MAIL:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSWD_SUMMARY:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSPP_SUMMARY:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSXLS_SUMMARY:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSCALENDAR_SUMMARY:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSCONTACT_SUMMARY:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_SUMMARY:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_WEB_HTML:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_WEB_ROOT:
-                        case GARVARO.CYRANIA.Controls.ResultListControl.ResultDocumentType.HTTP_FILE_ARCHIVE:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookMailAttachmentArchive:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_CMPDOC_ATTACH:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookMailAttachment:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookMail:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookExMailAttachment:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookExMail:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM_HTML:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.FileArchive:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_MAIL:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.OutlookEmbeddedMail:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_OLOOK_EXPRESS_QM_MAIL:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSWD_SUMMARY:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSPP_SUMMARY:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSXLS_SUMMARY:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSCALENDAR_SUMMARY:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_MSCONTACT_SUMMARY:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_STRUCTSTOR_SUMMARY:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.TELVIREL_WEB_HTML:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.WebDoc:
+                        case CYRANIA.Controls.ResultListControl.ResultDocumentType.FileArchiveWebDoc:
                             // A hit that fails to save or print is reported by name and the loop
                             // goes on with the next one.
                             try {

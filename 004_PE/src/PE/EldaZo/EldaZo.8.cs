@@ -154,7 +154,7 @@ namespace PE.EldaZo
 					case ResultDocumentType.Aqua:
 					case ResultDocumentType.DmsAttachment:
 					case ResultDocumentType.LibertyCSObject:
-					case ResultDocumentType.WebDocument: 
+					case ResultDocumentType.WebDoc: 
 					case ResultDocumentType.WebPortlet:
 					case ResultDocumentType.WssDocument: 
 						extension = MiscUtils.GetExtension(result.Filename);
@@ -162,45 +162,39 @@ namespace PE.EldaZo
 						break; 
 					
 					case ResultDocumentType.OutlookMail: 
-					case ResultDocumentType.OutlookPublicFolderPost: 
+					case ResultDocumentType.OutlookPost: 
 						pD.Icon = new Icon(Path.Combine(resourcePath, "OutlookMail.ico"));
 						break; 
 						
-					case ResultDocumentType.OutlookPublicFolderPostAttachment:
-					case ResultDocumentType.OutlookAttachment: 
+					case ResultDocumentType.OutlookMailAttachment:
 						pD.Icon = new Icon(Path.Combine(resourcePath, "OutlookAttachment.ico"));
 						break; 
 					
-					case ResultDocumentType.HTML: 
+					case ResultDocumentType.FileWebDoc: 
 						pD.Icon = LegacyGuiUtils.GetFileIcon("html");
 						break; 
 					
 					case ResultDocumentType.OutlookNote:
-					case ResultDocumentType.OutlookPublicFolderNote:
 						pD.Icon = new Icon(Path.Combine(resourcePath, "OutlookNote.ico"));
 						break; 
 						
 					case ResultDocumentType.OutlookTask:
-				    case ResultDocumentType.OutlookPublicFolderTask:
 						pD.Icon = new Icon(Path.Combine(resourcePath, "OutlookTask.ico"));
 						break;
 						
-					case ResultDocumentType.OutlookCalendar:
-					case ResultDocumentType.OutlookPublicFolderCalendar:
+					case ResultDocumentType.OutlookAppointment:
 						pD.Icon = new Icon(Path.Combine(resourcePath, "OutlookCalendar.ico"));
 						break;
 						
 					case ResultDocumentType.OutlookContact: 
-					case ResultDocumentType.OutlookPublicFolderContact:
 						pD.Icon = new Icon(Path.Combine(resourcePath, "OutlookContact.ico"));
 						break; 
 					
-					case ResultDocumentType.OutlookExpressMail: 
+					case ResultDocumentType.OutlookExMail: 
 						pD.Icon = new Icon(Path.Combine(resourcePath, "OutlookExpressMail.ico"));
 						break; 
 				
-					case ResultDocumentType.OutlookExpressAttachment:
-					case ResultDocumentType.OutlookExpressMailAttachment:
+					case ResultDocumentType.OutlookExMailAttachment:
 						pD.Icon = new Icon(Path.Combine(resourcePath, "OutlookExpressAttachment.ico"));
 						break; 
 						
@@ -258,14 +252,12 @@ namespace PE.EldaZo
 						case ResultDocumentType.Aqua:
 						case ResultDocumentType.DmsAttachment:
 						case ResultDocumentType.LibertyCSObject:
-						case ResultDocumentType.WebDocument: 
+						case ResultDocumentType.WebDoc: 
 						case ResultDocumentType.WebPortlet:
 						case ResultDocumentType.WssDocument: 
-						case ResultDocumentType.OutlookAttachment:
-						case ResultDocumentType.OutlookExpressAttachment:
-						case ResultDocumentType.OutlookExpressMailAttachment:
-						case ResultDocumentType.OutlookPublicFolderPostAttachment:
-						case ResultDocumentType.HTML: 
+						case ResultDocumentType.OutlookMailAttachment:
+						case ResultDocumentType.OutlookExMailAttachment:
+						case ResultDocumentType.FileWebDoc: 
 							pD.AddRow(rm.GetString("IDS_DOCUMENT"), result.DisplayName);
 							pD.AddRow(rm.GetString("IDS_TYPE"), extension);
 							pD.AddRow(String.Empty, String.Empty); 
@@ -283,14 +275,10 @@ namespace PE.EldaZo
 						case ResultDocumentType.OutlookMail: 
 						case ResultDocumentType.OutlookNote:
 						case ResultDocumentType.OutlookTask:
-						case ResultDocumentType.OutlookCalendar: 
+						case ResultDocumentType.OutlookAppointment: 
 						case ResultDocumentType.OutlookContact: 
-						case ResultDocumentType.OutlookExpressMail: 
-						case ResultDocumentType.OutlookPublicFolderPost: 
-						case ResultDocumentType.OutlookPublicFolderNote:
-						case ResultDocumentType.OutlookPublicFolderTask:
-						case ResultDocumentType.OutlookPublicFolderCalendar: 
-						case ResultDocumentType.OutlookPublicFolderContact: 
+						case ResultDocumentType.OutlookExMail: 
+						case ResultDocumentType.OutlookPost: 
 						case ResultDocumentType.NotesMail: 
 						case ResultDocumentType.NotesEnvelope:
 							pD.AddRow(rm.GetString("IDS_DOCUMENT"), result.DisplayName);
@@ -307,7 +295,7 @@ namespace PE.EldaZo
 							
 							// Outlook Express mail has no profile, so that row and its spacer are
 							// left out for it.
-							if (result.DocumentType != ResultDocumentType.OutlookExpressMail)
+							if (result.DocumentType != ResultDocumentType.OutlookExMail)
 							{
 								pD.AddRow(String.Empty, String.Empty); 
 								pD.AddRow(rm.GetString("IDS_OUTLOOK_PROFILE"), result.OutlookProfile);

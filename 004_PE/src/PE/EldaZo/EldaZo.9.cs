@@ -63,7 +63,6 @@ namespace PE.EldaZo
 					switch ((ResultDocumentType)result.DocumentType)
 					{
 						case ResultDocumentType.File:
-						case ResultDocumentType.XmlFile:
 						{
 							string path = Path.Combine(result.Folder, result.Filename);
 							viewerControl.FileName = (System.String) path;
@@ -82,11 +81,10 @@ namespace PE.EldaZo
 						case ResultDocumentType.MsPowerpoint:
 						case ResultDocumentType.MsWord:
 						case ResultDocumentType.OutlookMail:
-						case ResultDocumentType.Html:
-						case ResultDocumentType.ExchangeMail:
-						case ResultDocumentType.LotusMail:
+						case ResultDocumentType.FileWebDoc:
+						case ResultDocumentType.NotesMail:
 						case ResultDocumentType.SamsungImage:
-						case ResultDocumentType.HtmlMSIE:
+						case ResultDocumentType.WebDoc:
 						case ResultDocumentType.Video:
 						case ResultDocumentType.Audio:
 						{
@@ -105,12 +103,11 @@ namespace PE.EldaZo
 						}
 						// For these types the original is first written to the temp folder, and
 						// the viewer then opens that copy.
-						case ResultDocumentType.OutlookXAttachment:
-						case ResultDocumentType.Zipfile:
+						case ResultDocumentType.OutlookMailAttachment:
+						case ResultDocumentType.FileArchive:
 						case ResultDocumentType.UnknownFile:
 						case ResultDocumentType.Textfile:
 						case ResultDocumentType.Rtf:
-						case ResultDocumentType.ArchiveMember:
 						case ResultDocumentType.Vßr_QdDoc:
 						case ResultDocumentType.Vßr_xml:
 						case ResultDocumentType.XmlReportheader:
