@@ -22,9 +22,14 @@ namespace EldaZo.Tests
 			TestLicence.Grant();
 			TestHost.EnsureEntryAssembly();
 			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
-			PE.EldaZo.EldaZo window = new PE.EldaZo.EldaZo(new string[0]);
-			window.Show();
-			Application.DoEvents();
+			PE.EldaZo.EldaZo window = null;
+			// A first start asks how to treat older knowledge bases; the answers are the defaults.
+			Dialogs.Answer(delegate
+			{
+				window = new PE.EldaZo.EldaZo(new string[0]);
+				window.Show();
+				Application.DoEvents();
+			}, DialogResult.OK);
 			return window;
 		}
 
