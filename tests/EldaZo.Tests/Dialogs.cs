@@ -34,6 +34,12 @@ namespace EldaZo.Tests
 			try
 			{
 				action();
+				// Windows that the action opens from other threads show a little later.
+				for (DateTime end = DateTime.Now.AddSeconds(2); DateTime.Now < end; )
+				{
+					Application.DoEvents();
+					System.Threading.Thread.Sleep(20);
+				}
 			}
 			finally
 			{
