@@ -25,79 +25,92 @@ namespace EldaZo.Tests
 		[Fact]
 		public void ListControlExShowsTheRowsGivenToItAndRefusesThemWithoutItsLicence()
 		{
-			TestLicence.Grant();
-			using (Form form = new Form())
+			Ui.Run(delegate
 			{
-				ListControlEx list = new ListControlEx();
-				list.Dock = DockStyle.Fill;
-				form.Controls.Add(list);
-				form.Show();
-				list.Columns.Add(new ResultStringColumn("colName", "Name"));
+				TestLicence.Grant();
+				using (Form form = new Form())
+				{
+					ListControlEx list = new ListControlEx();
+					list.Dock = DockStyle.Fill;
+					form.Controls.Add(list);
+					form.Show();
+					list.Columns.Add(new ResultStringColumn("colName", "Name"));
 
-				Assert.False(ListLicense.SetOemKey("NOT-A-KEY"));
-				Assert.Throws<Exception>(() => list.AddRange(new ResultRowItem[] { Row("a.txt", "alpha") }));
-				Assert.Throws<Exception>(() => list.Clear());
+					Assert.False(ListLicense.SetOemKey("NOT-A-KEY"));
+					Assert.Throws<Exception>(() => list.AddRange(new ResultRowItem[] { Row("a.txt", "alpha") }));
+					Assert.Throws<Exception>(() => list.Clear());
 
-				Assert.True(ListLicense.SetOemKey("YOUR-OEM-KEY"));
-				list.AddRange(new ResultRowItem[] { Row("a.txt", "alpha"), Row("b.txt", "beta") });
-				Application.DoEvents();
-				Assert.Equal(2, list.Count);
-				Assert.Equal(0, list.CurrentRowIndex);
-				Assert.Equal("b.txt", list[1].ColumnItems[0].Value);
-				list.Clear();
-				Assert.Equal(0, list.Count);
-			}
+					Assert.True(ListLicense.SetOemKey("YOUR-OEM-KEY"));
+					list.AddRange(new ResultRowItem[] { Row("a.txt", "alpha"), Row("b.txt", "beta") });
+					Application.DoEvents();
+					Assert.Equal(2, list.Count);
+					Assert.Equal(0, list.CurrentRowIndex);
+					Assert.Equal("b.txt", list[1].ColumnItems[0].Value);
+					list.Clear();
+					Assert.Equal(0, list.Count);
+				}
+			});
 		}
 
 		[Fact]
 		public void ResultListControlIsBuiltOnlyBehindTheLicence()
 		{
-			TestLicence.Grant();
-			Assert.True(CYRANIA.Controls.ResultListControl.License.SetOemKey("RESULTLISTCONTROL-OEM-KEY"));
-			ResultListControl results = new ResultListControl();
-			Assert.Empty(results.SelectedResults);
+			Ui.Run(delegate
+			{
+				TestLicence.Grant();
+				Assert.True(CYRANIA.Controls.ResultListControl.License.SetOemKey("RESULTLISTCONTROL-OEM-KEY"));
+				ResultListControl results = new ResultListControl();
+				Assert.Empty(results.SelectedResults);
 
-			Assert.False(CYRANIA.Controls.ResultListControl.License.SetOemKey("NOT-A-KEY"));
-			Assert.Throws<Exception>(() => results.ResultsPE = null);
+				Assert.False(CYRANIA.Controls.ResultListControl.License.SetOemKey("NOT-A-KEY"));
+				Assert.Throws<Exception>(() => results.ResultsPE = null);
+			});
 		}
 
 		[Fact]
 		public void ChartControlPaintsItsGridInThePenColour()
 		{
-			ChartControl chart = new ChartControl();
-			chart.Size = new Size(300, 150);
-			chart.PenColor = Color.Red;
-			chart.BackColor = Color.White;
-			using (Bitmap bitmap = new Bitmap(300, 150))
+			Ui.Run(delegate
 			{
-				chart.DrawToBitmap(bitmap, new Rectangle(0, 0, 300, 150));
-				int red = 0;
-				for (int x = 0; x < 300; x++)
-					for (int y = 0; y < 150; y++)
-						if (bitmap.GetPixel(x, y).ToArgb() == Color.Red.ToArgb())
-							red++;
-				Assert.True(red > 300, "grid pixels: " + red);
-			}
+				ChartControl chart = new ChartControl();
+				chart.Size = new Size(300, 150);
+				chart.PenColor = Color.Red;
+				chart.BackColor = Color.White;
+				using (Bitmap bitmap = new Bitmap(300, 150))
+				{
+					chart.DrawToBitmap(bitmap, new Rectangle(0, 0, 300, 150));
+					int red = 0;
+					for (int x = 0; x < 300; x++)
+						for (int y = 0; y < 150; y++)
+							if (bitmap.GetPixel(x, y).ToArgb() == Color.Red.ToArgb())
+								red++;
+					Assert.True(red > 300, "grid pixels: " + red);
+				}
+			});
 		}
 
 		[Fact]
 		public void PropertyListTakesTheCultureOfLangDat()
 		{
-			TestHost.EnsureEntryAssembly();
-			string langDat = Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), "lang.dat");
-			File.WriteAllText(langDat, "de-DE\r\n");
-			System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-			try
+			Ui.Run(delegate
 			{
-				PropertyList list = new PropertyList();
-				list.AddRow("Name", "a.txt");
-				Assert.Equal("de-DE", System.Threading.Thread.CurrentThread.CurrentCulture.Name);
-			}
-			finally
-			{
-				File.Delete(langDat);
-				System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
-			}
+				TestHost.EnsureEntryAssembly();
+				string langDat = Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), "lang.dat");
+				string shipped = File.ReadAllText(langDat);
+				File.WriteAllText(langDat, "de-DE\r\n");
+				System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+				try
+				{
+					PropertyList list = new PropertyList();
+					list.AddRow("Name", "a.txt");
+					Assert.Equal("de-DE", System.Threading.Thread.CurrentThread.CurrentCulture.Name);
+				}
+				finally
+				{
+					File.WriteAllText(langDat, shipped);
+					System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
+				}
+			});
 		}
 	}
 }

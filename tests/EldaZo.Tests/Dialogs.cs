@@ -8,29 +8,33 @@ namespace EldaZo.Tests
 	/// <summary>
 	/// Answers the modal windows a user would answer: while an action runs, every new modal form is
 	/// recorded (its caption and, for a message box, its text) and closed with the given answer.
+	/// A thread timer looks for them and posts the answer to their thread (a window timer ticking while
+	/// Mono maps a window can leave the window waiting for ever).
 	/// </summary>
 	static class Dialogs
 	{
 		public static List<string> Answer(Action action, DialogResult answer)
 		{
 			List<string> seen = new List<string>();
-			List<Form> before = new List<Form>();
-			foreach (Form form in Application.OpenForms)
-				before.Add(form);
-			Timer timer = new Timer();
-			timer.Interval = 100;
-			timer.Tick += delegate
+			List<Form> before = OpenForms();
+			List<Form> answered = new List<Form>();
+			System.Threading.Timer timer = new System.Threading.Timer(delegate
 			{
-				foreach (Form form in new List<Form>(OpenForms()))
+				foreach (Form form in OpenForms())
 				{
-					if (before.Contains(form) || !form.Modal || !form.Visible)
+					if (before.Contains(form) || !form.IsHandleCreated || !form.Modal)
 						continue;
-					FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-					seen.Add(text != null ? (string)text.GetValue(form) : form.Text);
-					form.DialogResult = answer;
+					form.BeginInvoke(new MethodInvoker(delegate
+					{
+						if (answered.Contains(form) || !form.Modal || !form.Visible)
+							return;
+						answered.Add(form);
+						FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+						seen.Add(text != null ? (string)text.GetValue(form) : form.Text);
+						form.DialogResult = answer;
+					}));
 				}
-			};
-			timer.Start();
+			}, null, 100, 100);
 			try
 			{
 				action();
@@ -43,15 +47,24 @@ namespace EldaZo.Tests
 			}
 			finally
 			{
-				timer.Stop();
+				timer.Dispose();
 			}
 			return seen;
 		}
 
-		static IEnumerable<Form> OpenForms()
+		static List<Form> OpenForms()
 		{
-			foreach (Form form in Application.OpenForms)
-				yield return form;
+			List<Form> forms = new List<Form>();
+			try
+			{
+				foreach (Form form in Application.OpenForms)
+					forms.Add(form);
+			}
+			catch (InvalidOperationException)
+			{
+				// the list changed while it was read: the next tick reads it again
+			}
+			return forms;
 		}
 	}
 }

@@ -28,42 +28,48 @@ namespace EldaZo.Tests
 		[Fact]
 		public void ShowsATextFileWithTheSearchWordsMarked()
 		{
-			TestLicence.Grant();
-			Assert.True(ViewerLicense.SetOemKey("VIEWERCONTROL-OEM-KEY"));
-			string file = Path.Combine(Path.GetTempPath(), "viewer-test.txt");
-			File.WriteAllText(file, "Alpha and Beta.\nThen beta again.");
-			using (Form form = new Form())
+			Ui.Run(delegate
 			{
-				ViewerControl viewer = Show(form);
-				viewer.TextMarks = "beta";
-				viewer.FileName = file;
+				TestLicence.Grant();
+				Assert.True(ViewerLicense.SetOemKey("VIEWERCONTROL-OEM-KEY"));
+				string file = Path.Combine(Path.GetTempPath(), "viewer-test.txt");
+				File.WriteAllText(file, "Alpha and Beta.\nThen beta again.");
+				using (Form form = new Form())
+				{
+					ViewerControl viewer = Show(form);
+					viewer.TextMarks = "beta";
+					viewer.FileName = file;
 
-				Control shown = ((Control)Field(viewer, "viewerWrappedOcx")).Controls[0];
-				Assert.Equal("Alpha and Beta.\nThen beta again.", shown.Text);
-				((Button)Field(viewer, "xbtFirstHighlight")).PerformClick();
-				Assert.Equal("Beta", viewer.SelectedText);
-				((Button)Field(viewer, "xbtNextHightlight")).PerformClick();
-				Assert.Equal("beta", viewer.SelectedText);
+					Control shown = ((Control)Field(viewer, "viewerWrappedOcx")).Controls[0];
+					Assert.Equal("Alpha and Beta.\nThen beta again.", shown.Text);
+					((Button)Field(viewer, "xbtFirstHighlight")).PerformClick();
+					Assert.Equal("Beta", viewer.SelectedText);
+					((Button)Field(viewer, "xbtNextHightlight")).PerformClick();
+					Assert.Equal("beta", viewer.SelectedText);
 
-				Assert.Throws<FileNotFoundException>(() => viewer.FileName = file + ".missing");
-				Assert.Equal(file, viewer.FileName);
-			}
-			File.Delete(file);
+					Assert.Throws<FileNotFoundException>(() => viewer.FileName = file + ".missing");
+					Assert.Equal(file, viewer.FileName);
+				}
+				File.Delete(file);
+			});
 		}
 
 		[Fact]
 		public void RefusesAFileWithoutItsLicence()
 		{
-			TestLicence.Grant();
-			string file = Path.GetTempFileName();
-			using (Form form = new Form())
+			Ui.Run(delegate
 			{
-				ViewerControl viewer = Show(form);
-				Assert.False(ViewerLicense.SetOemKey("NOT-A-KEY"));
-				Assert.Throws<Exception>(() => viewer.FileName = file);
-				Assert.Equal("", viewer.FileName);
-			}
-			File.Delete(file);
+				TestLicence.Grant();
+				string file = Path.GetTempFileName();
+				using (Form form = new Form())
+				{
+					ViewerControl viewer = Show(form);
+					Assert.False(ViewerLicense.SetOemKey("NOT-A-KEY"));
+					Assert.Throws<Exception>(() => viewer.FileName = file);
+					Assert.Equal("", viewer.FileName);
+				}
+				File.Delete(file);
+			});
 		}
 	}
 }

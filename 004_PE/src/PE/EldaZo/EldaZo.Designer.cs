@@ -283,17 +283,16 @@ namespace PE.EldaZo
             string selectedKnowledgebase = this.settings.SelectedKnowledgebase;
             try
             {
-                this.attributesControl.Refresh();
-                this.Refresh();
-                Application.DoEvents();
+                // Mono: controls are refreshed and set on the window's thread only.
+                this.Invoke(new MethodInvoker(delegate { this.attributesControl.Refresh(); this.Refresh(); Application.DoEvents(); }));
                 if (!this.telviReler.SetActiveKnowledgeBase(selectedKnowledgebase))
                 {
                     this.showMessageInfo(this.rm.GetString("IDS_TELVIRELER_BUSY"), true);
-                    this.cmbKnowledgebases.Text = this.cmbKnowledgebasesSimpleMode.Text = this.telviReler.GetActiveKnowledgeBase();
+                    this.Invoke(new MethodInvoker(delegate { this.cmbKnowledgebases.Text = this.cmbKnowledgebasesSimpleMode.Text = this.telviReler.GetActiveKnowledgeBase(); }));
                 }
                 else
                 {
-                    this.updateFileTypeData();
+                    this.Invoke(new MethodInvoker(this.updateFileTypeData));
                     if (this.startSearchAfterLoadingKnowledgebase)
                     {
                         this.startSearch();

@@ -29,6 +29,12 @@ namespace PE.EldaZo
 
 		public void Show()
 		{
+			// Mono's windowing cannot run a second message loop beside the window's: the box goes to its thread.
+			if (form != null && form.InvokeRequired)
+			{
+				form.Invoke(new MethodInvoker(Show));
+				return;
+			}
 			// The caption is looked up at each Show, so it follows the thread's CurrentUICulture
 			// at that moment.
 			MessageBox.Show(form, 
