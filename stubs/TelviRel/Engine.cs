@@ -193,7 +193,7 @@ namespace TelviRel.StandIn
 					if (OnDocumentInfo != null)
 						OnDocumentInfo(file, (i + 1) * 100 / files.Count, 100, 0, ref goOn);
 					if (goOn == 0)
-						return 0;
+						break;
 					FileInfo info = new FileInfo(file);
 					Document document = (Document)known[file];
 					if (document == null || document.Size != info.Length || document.Modified != info.LastWriteTime)
@@ -222,16 +222,20 @@ namespace TelviRel.StandIn
 					Size += (int)Math.Min(int.MaxValue, document.Size / 1024);
 				}
 				Count = index.Documents.Count;
-				try
+				// A cancelled build keeps the index as it was.
+				if (Count == files.Count)
 				{
-					index.Save(indexFile(Name));
+					try
+					{
+						index.Save(indexFile(Name));
+					}
+					catch (IOException)
+					{
+						code = 8;
+					}
+					if (string.Equals(active, Name, StringComparison.OrdinalIgnoreCase))
+						activeIndex = index;
 				}
-				catch (IOException)
-				{
-					code = 8;
-				}
-				if (string.Equals(active, Name, StringComparison.OrdinalIgnoreCase))
-					activeIndex = index;
 			}
 			finally
 			{

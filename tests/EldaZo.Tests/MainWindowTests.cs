@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.IO;
 using System.Reflection;
 using System.Linq;
@@ -12,6 +14,60 @@ namespace EldaZo.Tests
 		internal static T Field<T>(object owner, string name)
 		{
 			return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+		}
+
+		/// <summary>Runs a handler of the window as its control's event would.</summary>
+		internal static object Call(object owner, string name, params object[] args)
+		{
+			return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
+		}
+
+		/// <summary>Lets the window work until the condition holds (at most 20 s).</summary>
+		internal static void Wait(Func<bool> condition)
+		{
+			for (DateTime end = DateTime.Now.AddSeconds(20); !condition() && DateTime.Now < end; )
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(20);
+			}
+			Assert.True(condition(), "the window did not get there in time");
+		}
+
+		internal static string NewFolder()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "eldazo-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(folder);
+			return folder;
+		}
+
+		/// <summary>
+		/// Opens the window with a knowledge base "docs" over the folder (the engine's own list of knowledge
+		/// bases) and picks it in the combo box as a user would.
+		/// </summary>
+		internal static PE.EldaZo.EldaZo OpenWithKnowledgebase(string configHome, string folder)
+		{
+			Directory.CreateDirectory(Path.Combine(configHome, "GlobalbrainPE"));
+			File.WriteAllText(Path.Combine(configHome, "GlobalbrainPE", "KnowledgeBases.txt"), "docs\t" + folder + "\n");
+			PE.EldaZo.EldaZo window = Open(configHome);
+			// The task pane with the Start button shows in the advanced view (View menu).
+			Call(window, "mbiAdvancedMode_Activate", null, EventArgs.Empty);
+			ComboBox knowledgebases = Field<ComboBox>(window, "cmbKnowledgebases");
+			knowledgebases.SelectedItem = "docs";
+			Call(window, "cmbKnowledgebases_SelectionChangeCommitted", knowledgebases, EventArgs.Empty);
+			Wait(() => !Field<System.Threading.Thread>(window, "tdSetActiveKnowledgeBase").IsAlive);
+			return window;
+		}
+
+		/// <summary>Start (or Cancel) as the user clicks it; the finish dialogs get the answer.</summary>
+		internal static List<string> Build(PE.EldaZo.EldaZo window, DialogResult answer)
+		{
+			return Dialogs.Answer(delegate
+			{
+				Button start = Field<Button>(window, "btStart");
+				Assert.True(start.Enabled && start.Visible, "Start enabled " + start.Enabled + ", visible " + start.Visible);
+				start.PerformClick();
+				Wait(() => !Field<System.Threading.Thread>(window, "tdRebuildKnowledgebase").IsAlive);
+			}, answer);
 		}
 
 		/// <summary>
@@ -48,6 +104,54 @@ namespace EldaZo.Tests
 			string settings = File.ReadAllText(Path.Combine(configHome, "GlobalbrainPE", "EldaZo.xml"));
 			Assert.Contains("<SelectedKnowledgebase>default</SelectedKnowledgebase>", settings);
 			Directory.Delete(configHome, true);
+			});
+		}
+	
+		[Fact]
+		public void BuildsAndUpdatesAKnowledgebaseAndNamesTheFilesItCouldNotRead()
+		{
+			Ui.Run(delegate
+			{
+				string folder = NewFolder(), configHome = NewFolder();
+				File.WriteAllText(Path.Combine(folder, "a.txt"), "apples and pears");
+				File.WriteAllText(Path.Combine(folder, "b.txt"), "pears only");
+				File.WriteAllBytes(Path.Combine(folder, "c.bin"), new byte[] { 1, 0, 2, 0 });
+				PE.EldaZo.EldaZo window = OpenWithKnowledgebase(configHome, folder);
+
+				List<string> seen = Build(window, DialogResult.No);
+				Assert.Contains("EldaZo", seen); // the finish dialog, answered "files not read"
+				Assert.Equal(new[] { Path.Combine(folder, "c.bin") }, Field<StringCollection>(window, "notExtractedFiles").Cast<string>());
+				CYRANIA.Controls.AttributesControl.AttributesControl filters = Field<CYRANIA.Controls.AttributesControl.AttributesControl>(window, "attributesControl");
+				Assert.Contains(folder, filters.FetchFolders().Cast<string>());
+				Assert.Contains("txt", filters.FetchFiletypes().Cast<string>());
+
+				File.WriteAllText(Path.Combine(folder, "d.txt"), "plums");
+				Build(window, DialogResult.Yes);
+				Assert.Contains(Path.Combine(folder, "d.txt"), File.ReadAllText(Path.Combine(configHome, "GlobalbrainPE", "Indexes", "docs.idx")));
+				window.Close();
+			});
+		}
+
+		[Fact]
+		public void CancelStopsABuild()
+		{
+			Ui.Run(delegate
+			{
+				string folder = NewFolder(), configHome = NewFolder();
+				for (int i = 0; i < 400; i++)
+					File.WriteAllText(Path.Combine(folder, i + ".txt"), "word" + i);
+				PE.EldaZo.EldaZo window = OpenWithKnowledgebase(configHome, folder);
+				Button start = Field<Button>(window, "btStart");
+				List<string> seen = Dialogs.Answer(delegate
+				{
+					start.PerformClick();
+					Wait(() => Field<CYRANIA.Controls.HelperControls.StatusBarProgressPanel>(window, "progressPanel").ProgressBar.Value > 0);
+					start.PerformClick();
+					Wait(() => !Field<System.Threading.Thread>(window, "tdRebuildKnowledgebase").IsAlive);
+				}, DialogResult.OK);
+				Assert.Contains("Updating the knowledge base docs was cancelled.", seen);
+				Assert.False(File.Exists(Path.Combine(configHome, "GlobalbrainPE", "Indexes", "docs.idx")));
+				window.Close();
 			});
 		}
 	}

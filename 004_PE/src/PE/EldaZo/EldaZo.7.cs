@@ -234,6 +234,7 @@ namespace PE.EldaZo
 			trbMinRelevanceSimple.Value = vsbMinRelevanceSimple.Value = settings.MinRelevance;
 			tbMinRelevanceSimple.Text = "" + settings.MinRelevance;
 			cbInResults.Checked = settings.InResults;
+			cbRebuild.Checked = settings.Rebuild;
 			tbMaxResults.Text = "" + settings.MaxResults;
 			vsbMaxResults.Value = settings.MaxResults;
 			// The combo index is taken as the numeric SearchMode value, so item order in
@@ -620,6 +621,12 @@ namespace PE.EldaZo
 		void showSettingsTab1()
 		{
 			log.Trace(null, null, new StackTrace(0, true));
+			// Mono: the dialog and the combo boxes are used on the window's thread.
+			if (InvokeRequired)
+			{
+				Invoke(new MethodInvoker(showSettingsTab1));
+				return;
+			}
 
 			String caption = rm.GetString("IDS_CAPTION_SETTINGS"); 
 			showSettingsDialog(3, caption);
@@ -629,6 +636,12 @@ namespace PE.EldaZo
 		void showSettingsTab2()
 		{
 			log.Trace(null, null, new StackTrace(0, true));
+			// Mono: the dialog and the combo boxes are used on the window's thread.
+			if (InvokeRequired)
+			{
+				Invoke(new MethodInvoker(showSettingsTab2));
+				return;
+			}
 
 			String caption = rm.GetString("IDS_CAPTION_SCHEDULER"); 
 			showSettingsDialog(4, caption);

@@ -204,10 +204,11 @@ namespace PE.EldaZo
                 this.settings.SelectedKnowledgebase = (string)this.cmbKnowledgebasesSimpleMode.SelectedItem;
                 this.cmbKnowledgebases.SelectedItem = this.cmbKnowledgebasesSimpleMode.SelectedItem;
             }
+            else
+                this.cmbKnowledgebases.SelectedItem = this.cmbKnowledgebasesSimpleMode.SelectedItem = this.settings.SelectedKnowledgebase;
 
+            // The flag is reset by doSetActiveKnowledgeBase once the server's events have been read.
             this.setActiveKnowledgeBase();
-
-            this.kbChangeInitialisedByEldaZo = false; 
         }
         
         private void switchActivationMode(bool started)
@@ -307,6 +308,7 @@ namespace PE.EldaZo
             {
                 log.Debug(ex.Message);
             }
+            this.kbChangeInitialisedByEldaZo = false;
         }
         
         private void viewerControl_OnSizingButtonClicked()
