@@ -154,5 +154,65 @@ namespace EldaZo.Tests
 				window.Close();
 			});
 		}
+	
+		/// <summary>Types the text, picks the mode and clicks Search as a user does; returns the status bar's count.</summary>
+		static string Search(PE.EldaZo.EldaZo window, string text, int mode)
+		{
+			TextBox box = Field<TextBox>(window, "tbSearchText");
+			box.Text = text;
+			Call(window, "tbSearchText_Validated", box, EventArgs.Empty);
+			ComboBox modes = Field<ComboBox>(window, "cmbAccessMode");
+			modes.SelectedIndex = mode;
+			Call(window, "cmbAccessMode_Validated", modes, EventArgs.Empty);
+			Field<Button>(window, "btSearch").PerformClick();
+			Wait(() => !Field<System.Threading.Thread>(window, "tdSearch").IsAlive);
+			Application.DoEvents();
+			return Field<StatusBarPanel>(window, "stbpNumberOfResults").Text;
+		}
+
+		static string[] Hits(PE.EldaZo.EldaZo window)
+		{
+			TelviRel.Interop.PEResultSet results = Field<TelviRel.Interop.PEResultSet>(window, "peResults");
+			return Enumerable.Range(0, results.Count).Select(i => results.get(i).Filename).ToArray();
+		}
+
+		[Fact]
+		public void SearchFindsTheFilesWithTheWordsBestFirstWithinTheOptions()
+		{
+			Ui.Run(delegate
+			{
+				string folder = NewFolder(), configHome = NewFolder();
+				File.WriteAllText(Path.Combine(folder, "a.txt"), "apples apples apples and pears");
+				File.WriteAllText(Path.Combine(folder, "b.txt"), "green apples and plums");
+				File.WriteAllText(Path.Combine(folder, "c.log"), "pears only");
+				PE.EldaZo.EldaZo window = OpenWithKnowledgebase(configHome, folder);
+				Build(window, DialogResult.Yes);
+
+				Search(window, "apples", 0);
+				Assert.Equal(new[] { "a.txt", "b.txt" }, Hits(window));
+				Assert.NotEmpty(Field<ListBox>(window, "lbRelevantWords").Items);
+				Assert.True(Field<TD.SandBar.MenuButtonItem>(window, "mbiReport").Enabled);
+
+				TextBox maxResults = Field<TextBox>(window, "tbMaxResults");
+				maxResults.Text = "1";
+				Call(window, "tbMaxResults_Validated", maxResults, EventArgs.Empty);
+				Search(window, "apples", 0);
+				Assert.Equal(new[] { "a.txt" }, Hits(window));
+				maxResults.Text = "100";
+				Call(window, "tbMaxResults_Validated", maxResults, EventArgs.Empty);
+
+				Search(window, "apples and plums", 2); // exact phrase
+				Assert.Equal(new[] { "b.txt" }, Hits(window));
+
+				Field<CheckBox>(window, "cbInResults").Checked = true; // within the hit above
+				Search(window, "pears", 0);
+				Assert.Empty(Hits(window));
+				Field<CheckBox>(window, "cbInResults").Checked = false;
+
+				Assert.StartsWith("0 hits found in", Search(window, "cherries", 0));
+				Assert.Empty(Hits(window));
+				window.Close();
+			});
+		}
 	}
 }

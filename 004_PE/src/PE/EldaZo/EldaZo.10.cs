@@ -121,6 +121,12 @@ namespace PE.EldaZo
 			results.PeResults = peResults;
 			results.HotTextLength = settings.HottextSize;
 			resultListControl.ResultsPE = results;
+			float[] relevances = new float[peResults.Count];
+			for (int i = 0; i < relevances.Length; i++)
+				relevances[i] = peResults.get(i).Relevance;
+			chartControl.SetData(relevances);
+			fillGuiWithRelevantWords();
+			mbiReport.Enabled = peResults.Count > 0;
 		}
 
 		/// <summary>

@@ -233,6 +233,19 @@ namespace CYRANIA.Controls.ChartControl
 			// Redraw the control
 			Invalidate();
 		}
+
+		/// <summary>
+		/// Counts the hits per relevance percent (relevances as fractions, 0.75 for 75 %) for drawChart,
+		/// then redraws.
+		/// </summary>
+		public void SetData(float[] relevances)
+		{
+			this.dataList = new int[DATA_SIZE];
+			this.valueCount = relevances.Length;
+			foreach (float relevance in relevances)
+				this.dataList[Math.Max(0, Math.Min(DATA_SIZE - 1, (int)Math.Round(relevance * DATA_MAX_VALUE) - 1))]++;
+			Invalidate();
+		}
 		#endregion Render Methods
 
 		#region Draw Methods
