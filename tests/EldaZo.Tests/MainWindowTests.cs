@@ -138,14 +138,20 @@ namespace EldaZo.Tests
 			Ui.Run(delegate
 			{
 				string folder = NewFolder(), configHome = NewFolder();
-				for (int i = 0; i < 400; i++)
+				for (int i = 0; i < 20; i++)
 					File.WriteAllText(Path.Combine(folder, i + ".txt"), "word" + i);
 				PE.EldaZo.EldaZo window = OpenWithKnowledgebase(configHome, folder);
 				Button start = Field<Button>(window, "btStart");
+				// Cancel is clicked while the engine reports its first file, so the build cannot end before.
+				bool clicked = false;
+				Field<TelviRel.Interop.Application>(window, "telviReler").OnDocumentInfo += delegate(string info, int current, int total, int isFolder, ref int goOn)
+				{
+					if (!clicked)
+						window.Invoke(new MethodInvoker(start.PerformClick));
+					clicked = true;
+				};
 				List<string> seen = Dialogs.Answer(delegate
 				{
-					start.PerformClick();
-					Wait(() => Field<CYRANIA.Controls.HelperControls.StatusBarProgressPanel>(window, "progressPanel").ProgressBar.Value > 0);
 					start.PerformClick();
 					Wait(() => !Field<System.Threading.Thread>(window, "tdRebuildKnowledgebase").IsAlive);
 				}, DialogResult.OK);
@@ -211,6 +217,43 @@ namespace EldaZo.Tests
 
 				Assert.StartsWith("0 hits found in", Search(window, "cherries", 0));
 				Assert.Empty(Hits(window));
+				window.Close();
+			});
+		}
+	
+
+		[Fact]
+		public void SelectingAHitShowsItInTheViewerWithTheWordsMarked()
+		{
+			Ui.Run(delegate
+			{
+				string folder = NewFolder(), configHome = NewFolder();
+				File.WriteAllText(Path.Combine(folder, "a.txt"), "apples apples apples and pears");
+				File.WriteAllText(Path.Combine(folder, "b.txt"), "green apples and plums");
+				PE.EldaZo.EldaZo window = OpenWithKnowledgebase(configHome, folder);
+				Build(window, DialogResult.Yes);
+				Search(window, "apples", 0);
+
+				DataGrid grid = Field<DataGrid>(Field<object>(Field<object>(window, "resultListControl"), "lvResults"), "dgResults");
+				Wait(() => Field<StatusBarPanel>(window, "stbpNumberOfResults").Text.Contains("1 of 2")); // the list selects its first hit
+				System.Drawing.Rectangle row = grid.GetCellBounds(1, 0);
+				typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, row.X + 2, row.Y + 2, 0) });
+				Wait(() => Field<StatusBarPanel>(window, "stbpNumberOfResults").Text.Contains("2 of 2"));
+				CYRANIA.Controls.ViewerControl.ViewerControl viewer = Field<CYRANIA.Controls.ViewerControl.ViewerControl>(window, "viewerControl");
+				Assert.Contains("green apples and plums", Field<Control>(viewer, "viewerWrappedOcx").Controls[0].Text);
+				Field<Button>(viewer, "xbtFirstHighlight").PerformClick();
+				Assert.Equal("apples", viewer.SelectedText);
+				Assert.Equal(Path.Combine(folder, "b.txt"), viewer.FileName); // the original
+
+				Field<Button>(viewer, Field<Panel>(viewer, "plTextualView").Visible ? "xbtTextualView" : "xbtDocumentView").PerformClick();
+				Assert.NotEqual(Path.Combine(folder, "b.txt"), viewer.FileName); // the engine's extract
+				Assert.Contains("green apples and plums", Field<Control>(viewer, "viewerWrappedOcx").Controls[0].Text);
+
+				Field<Button>(viewer, "xbtHotspots").PerformClick();
+				Assert.Equal(CYRANIA.Controls.ViewerControl.HighlightMode.HotSpots, Field<PE.EldaZo.Settings>(window, "settings").HighlightsMode);
+
+				Field<Button>(viewer, "xbtFullScreen").PerformClick();
+				Assert.False(Field<Panel>(window, "plResults").Visible);
 				window.Close();
 			});
 		}

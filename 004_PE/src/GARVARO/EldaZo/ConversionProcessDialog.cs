@@ -290,7 +290,9 @@ namespace GARVARO.EldaZo
 			// The worker takes the calling thread's CurrentCulture for both its formatting and
 			// resource cultures, so its text matches the dialog's.
 			tdConversion.CurrentCulture = tdConversion.CurrentUICulture = System.Globalization.CultureInfo.CurrentCulture;
-			tdConversion.Start();
+			// Started once the handle is made: Mono raises Load while it makes the handle, and until
+			// then InvokeRequired is false on every thread.
+			BeginInvoke(new MethodInvoker(tdConversion.Start));
 		}
 	}
 }

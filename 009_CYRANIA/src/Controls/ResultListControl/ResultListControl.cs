@@ -597,7 +597,7 @@ namespace CYRANIA.Controls.ResultListControl
 						// already exists when i reaches 20.
 						if (i == blockSize)
 						{							
-							lvResults.SetSelected(0,true);
+							Invoke(new MethodInvoker(selectFirstRow));
 							bSelected = true;
 						}
 					} 
@@ -615,7 +615,7 @@ namespace CYRANIA.Controls.ResultListControl
 					// inside the loop never fires. With zero results there is no row 0 to select.
 					if(!bSelected)
 					{
-						lvResults.SetSelected(0,true);
+						Invoke(new MethodInvoker(selectFirstRow));
 						bSelected = true;
 					}
 				}
@@ -627,6 +627,11 @@ namespace CYRANIA.Controls.ResultListControl
 		}
 
 
+
+		private void selectFirstRow()
+		{
+			lvResults.SetSelected(0,true);
+		}
 
 		/// <summary>
 		/// Display a single result on the popup, blockwise.
