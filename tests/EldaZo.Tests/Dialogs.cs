@@ -7,13 +7,13 @@ namespace EldaZo.Tests
 {
 	/// <summary>
 	/// Answers the modal windows a user would answer: while an action runs, every new modal form is
-	/// recorded (its caption and, for a message box, its text) and closed with the given answer.
+	/// recorded (its caption and, for a message box, its text), shown to look if given, and closed with the given answer.
 	/// A thread timer looks for them and posts the answer to their thread (a window timer ticking while
 	/// Mono maps a window can leave the window waiting for ever).
 	/// </summary>
 	static class Dialogs
 	{
-		public static List<string> Answer(Action action, DialogResult answer)
+		public static List<string> Answer(Action action, DialogResult answer, Action<Form> look = null)
 		{
 			List<string> seen = new List<string>();
 			List<Form> before = OpenForms();
@@ -31,6 +31,8 @@ namespace EldaZo.Tests
 						answered.Add(form);
 						FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
 						seen.Add(text != null ? (string)text.GetValue(form) : form.Text);
+						if (look != null)
+							look(form);
 						form.DialogResult = answer;
 					}));
 				}

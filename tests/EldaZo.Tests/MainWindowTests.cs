@@ -222,20 +222,27 @@ namespace EldaZo.Tests
 		}
 	
 
+		/// <summary>A window that has built the folder, searched it for the word and selected the first hit, as its list does.</summary>
+		static PE.EldaZo.EldaZo SearchedWindow(string folder, string word, int count)
+		{
+			PE.EldaZo.EldaZo window = OpenWithKnowledgebase(NewFolder(), folder);
+			Build(window, DialogResult.Yes);
+			Search(window, word, 0);
+			Wait(() => Field<StatusBarPanel>(window, "stbpNumberOfResults").Text.Contains("1 of " + count));
+			return window;
+		}
+
 		[Fact]
 		public void SelectingAHitShowsItInTheViewerWithTheWordsMarked()
 		{
 			Ui.Run(delegate
 			{
-				string folder = NewFolder(), configHome = NewFolder();
+				string folder = NewFolder();
 				File.WriteAllText(Path.Combine(folder, "a.txt"), "apples apples apples and pears");
 				File.WriteAllText(Path.Combine(folder, "b.txt"), "green apples and plums");
-				PE.EldaZo.EldaZo window = OpenWithKnowledgebase(configHome, folder);
-				Build(window, DialogResult.Yes);
-				Search(window, "apples", 0);
+				PE.EldaZo.EldaZo window = SearchedWindow(folder, "apples", 2);
 
 				DataGrid grid = Field<DataGrid>(Field<object>(Field<object>(window, "resultListControl"), "lvResults"), "dgResults");
-				Wait(() => Field<StatusBarPanel>(window, "stbpNumberOfResults").Text.Contains("1 of 2")); // the list selects its first hit
 				System.Drawing.Rectangle row = grid.GetCellBounds(1, 0);
 				typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, row.X + 2, row.Y + 2, 0) });
 				Wait(() => Field<StatusBarPanel>(window, "stbpNumberOfResults").Text.Contains("2 of 2"));
@@ -255,6 +262,88 @@ namespace EldaZo.Tests
 				Field<Button>(viewer, "xbtFullScreen").PerformClick();
 				Assert.False(Field<Panel>(window, "plResults").Visible);
 				window.Close();
+			});
+		}
+	
+
+		/// <summary>The text of the one file that the action writes into the temp folder under the pattern.</summary>
+		static string Written(string pattern, Action action)
+		{
+			string[] before = Directory.GetFiles(Path.GetTempPath(), pattern);
+			action();
+			return File.ReadAllText(Directory.GetFiles(Path.GetTempPath(), pattern).Except(before).Single());
+		}
+
+		[Fact]
+		public void SavesMailsAndReportsTheSelectedHits()
+		{
+			Ui.Run(delegate
+			{
+				string folder = NewFolder(), target = NewFolder();
+				File.WriteAllText(Path.Combine(folder, "a.txt"), "apples apples and pears");
+				File.WriteAllText(Path.Combine(folder, "b.txt"), "green apples");
+				PE.EldaZo.EldaZo window = SearchedWindow(folder, "apples", 2);
+				Field<CYRANIA.Controls.ListControlEx.ListControlEx>(Field<object>(window, "resultListControl"), "lvResults").SetSelected(1, true);
+
+				// The folder dialog opens on the folder used last; a file already there is kept and the copy numbered.
+				Field<PE.EldaZo.Settings>(window, "settings").RecentSaveFolder = target;
+				for (int i = 0; i < 2; i++)
+					Dialogs.Answer(Field<MenuItem>(window, "miSaveToFolder").PerformClick, DialogResult.OK);
+				Assert.Equal(new[] { "a (2).txt", "a.txt", "b (2).txt", "b.txt" }, Directory.GetFiles(target).Select(Path.GetFileName).OrderBy(n => n).ToArray());
+
+				string mail = Written("OutlookMail-*.txt", Field<MenuItem>(window, "miSendViaMail").PerformClick);
+				Assert.Contains(Path.Combine(folder, "a.txt"), mail);
+				Assert.Contains(Path.Combine(folder, "b.txt"), mail);
+
+				string report = Written("report-*.html", delegate { Dialogs.Answer(() => Call(window, "mbiReport_Activate", null, EventArgs.Empty), DialogResult.OK); });
+				Assert.Matches("a\\.txt(.|\\n)*b\\.txt", report);
+				window.Close();
+			});
+		}
+
+		[Fact]
+		public void PrintsOpensAndShowsThePropertiesOfAHitAsItsTypeAllows()
+		{
+			Ui.Run(delegate
+			{
+				string folder = NewFolder(), tools = NewFolder();
+				string file = Path.Combine(folder, "doc.pdf");
+				File.WriteAllText(file, "plums");
+				// A PDF reader registered where Acrobat Reader's path is looked up; it writes down how it was called.
+				string reader = Path.Combine(tools, "reader"), calls = Path.Combine(tools, "calls.txt");
+				File.WriteAllText(reader, "#!/bin/sh\necho \"$@\" >> " + calls + "\n");
+				System.Diagnostics.Process.Start("chmod", "+x " + reader).WaitForExit();
+				const string acrobat = @"Software\Microsoft\Windows\CurrentVersion\App Paths\AcroRd32.exe";
+				Microsoft.Win32.Registry.LocalMachine.CreateSubKey(acrobat).SetValue("", reader);
+				try
+				{
+					PE.EldaZo.EldaZo window = SearchedWindow(folder, "plums", 1);
+					System.Resources.ResourceManager strings = Field<System.Resources.ResourceManager>(window, "rm");
+					Assert.True(Field<TD.SandBar.MenuButtonItem>(window, "mbiOpenFolder").Enabled);
+					Assert.False(Field<TD.SandBar.MenuButtonItem>(window, "mbiOpenArchive").Enabled || Field<TD.SandBar.MenuButtonItem>(window, "mbiOpenMail").Enabled);
+
+					Assert.Equal(new[] { strings.GetString("IDS_SURE_TOPRINT") }, Dialogs.Answer(Field<MenuItem>(window, "miPrint").PerformClick, DialogResult.Yes));
+					Assert.Equal("/t " + file, File.ReadAllText(calls).Trim());
+
+					List<string> rows = new List<string>();
+					Dialogs.Answer(Field<MenuItem>(window, "miProperties").PerformClick, DialogResult.OK, delegate(Form dialog)
+					{
+						foreach (ListViewItem row in Field<ListView>(dialog.Controls.OfType<CYRANIA.Controls.HelperControls.PropertyList>().Single(), "lvProperties").Items)
+							rows.Add(row.SubItems[1].Text);
+					});
+					Assert.Contains("doc.pdf", rows);
+					Assert.Contains(folder, rows);
+					Assert.Contains("1 KB (5 Bytes)", rows);
+					Assert.Contains(File.GetLastWriteTime(file).ToString(), rows);
+
+					// Mono starts no program through the shell here: the window reports it as the code says.
+					Assert.Contains(strings.GetString("IDS_OPENINGAPP_NOK"), Dialogs.Answer(Field<MenuItem>(window, "miStartAssignedApplication").PerformClick, DialogResult.OK));
+					window.Close();
+				}
+				finally
+				{
+					Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(acrobat);
+				}
 			});
 		}
 	}

@@ -249,6 +249,7 @@ namespace PE.EldaZo
 				{
 					switch(result.DocumentType)
 					{ 
+						case ResultDocumentType.File:
 						case ResultDocumentType.Aqua:
 						case ResultDocumentType.DmsAttachment:
 						case ResultDocumentType.LibertyCSObject:
@@ -399,7 +400,7 @@ namespace PE.EldaZo
 			ProcessStartInfo printStart = null;
 			
 			// use Acrobat Reader if it is a PDF file and the Acrobat Reader is installed
-			if (fileName.EndsWith("PDF") && ProcessUtils.AcrobatReaderInstalled) 
+			if (fileName.ToUpper().EndsWith("PDF") && ProcessUtils.AcrobatReaderInstalled) 
 				printStart = ProcessUtils.ProcessStartInfoPrintAcrobatReader(true, fileName);
 			else
 				printStart = ProcessUtils.ProcessStartInfoPrintGeneric(fileName);
