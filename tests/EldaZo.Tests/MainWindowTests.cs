@@ -338,6 +338,7 @@ namespace EldaZo.Tests
 
 					// Mono starts no program through the shell here: the window reports it as the code says.
 					Assert.Contains(strings.GetString("IDS_OPENINGAPP_NOK"), Dialogs.Answer(Field<MenuItem>(window, "miStartAssignedApplication").PerformClick, DialogResult.OK));
+					Assert.Contains(strings.GetString("IDS_OPENFOLDER_NOK"), Dialogs.Answer(Field<MenuItem>(window, "miOpenFolder").PerformClick, DialogResult.OK));
 					window.Close();
 				}
 				finally
