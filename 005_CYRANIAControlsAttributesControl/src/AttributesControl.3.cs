@@ -839,6 +839,8 @@ namespace CYRANIA.Controls.AttributesControl
 				if (value == null) {
 					return;
 				}
+				// Remembered, so that a reload of the list selects them again.
+				selectedFileTypes = value;
 				StringCollection fts = (StringCollection) value;
 				ArrayList fte = new ArrayList();
 				foreach (string ft in fts){

@@ -22,7 +22,8 @@ namespace EldaZo.Tests
 			{
 				foreach (Form form in OpenForms())
 				{
-					if (before.Contains(form) || !form.IsHandleCreated || !form.Modal)
+					// A window without buttons (a progress window) closes itself.
+					if (before.Contains(form) || !form.IsHandleCreated || !form.Modal || !HasButton(form))
 						continue;
 					form.BeginInvoke(new MethodInvoker(delegate
 					{
@@ -52,6 +53,14 @@ namespace EldaZo.Tests
 				timer.Dispose();
 			}
 			return seen;
+		}
+
+		static bool HasButton(Control control)
+		{
+			foreach (Control child in control.Controls)
+				if (child is ButtonBase || HasButton(child))
+					return true;
+			return false;
 		}
 
 		static List<Form> OpenForms()

@@ -49,6 +49,7 @@ namespace EldaZo.Tests
 			Directory.CreateDirectory(Path.Combine(configHome, "GlobalbrainPE"));
 			File.WriteAllText(Path.Combine(configHome, "GlobalbrainPE", "KnowledgeBases.txt"), "docs\t" + folder + "\n");
 			PE.EldaZo.EldaZo window = Open(configHome);
+			Wait(() => !Field<System.Threading.Thread>(window, "tdSetActiveKnowledgeBase").IsAlive); // the knowledge base of the settings
 			// The task pane with the Start button shows in the advanced view (View menu).
 			Call(window, "mbiAdvancedMode_Activate", null, EventArgs.Empty);
 			ComboBox knowledgebases = Field<ComboBox>(window, "cmbKnowledgebases");
@@ -73,7 +74,7 @@ namespace EldaZo.Tests
 		/// <summary>
 		/// Builds the main window behind the licence, with its settings in a new folder (XDG_CONFIG_HOME).
 		/// </summary>
-		internal static PE.EldaZo.EldaZo Open(string configHome)
+		internal static PE.EldaZo.EldaZo Open(string configHome, params string[] args)
 		{
 			TestLicence.Grant();
 			TestHost.EnsureEntryAssembly();
@@ -82,7 +83,7 @@ namespace EldaZo.Tests
 			// A first start asks how to treat older knowledge bases; the answers are the defaults.
 			Dialogs.Answer(delegate
 			{
-				window = new PE.EldaZo.EldaZo(new string[0]);
+				window = new PE.EldaZo.EldaZo(args);
 				window.Show();
 				Application.DoEvents();
 			}, DialogResult.OK);
@@ -345,6 +346,95 @@ namespace EldaZo.Tests
 				{
 					Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(acrobat);
 				}
+			});
+		}
+	
+
+		/// <summary>A query file as the taskbar box writes it: the search text, to be searched at once.</summary>
+		static string TaskbarQuery(string folder, string text)
+		{
+			string query = Path.Combine(folder, "temp.aqf");
+			File.WriteAllText(query, "<?xml version=\"1.0\" encoding=\"utf-8\" standalone=\"yes\"?>\n<Query>\n  <Search>\n    <SearchText>" + text + "</SearchText>\n  </Search>\n  <Misc>\n    <ImmediateSearch>True</ImmediateSearch>\n  </Misc>\n</Query>");
+			return query;
+		}
+
+		static void OpenQuery(PE.EldaZo.EldaZo window, string file)
+		{
+			window.GetType().GetMethod("openQuery", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(string) }, null).Invoke(window, new object[] { file });
+		}
+
+		[Fact]
+		public void AQueryFileBringsBackTheTextOptionsAndFilterItWasSavedWith()
+		{
+			Ui.Run(delegate
+			{
+				string folder = NewFolder(), queries = NewFolder();
+				File.WriteAllText(Path.Combine(folder, "a.txt"), "apples");
+				File.WriteAllText(Path.Combine(folder, "b.log"), "apples");
+				PE.EldaZo.EldaZo window = OpenWithKnowledgebase(NewFolder(), folder);
+				Build(window, DialogResult.Yes);
+				CYRANIA.Controls.AttributesControl.AttributesControl filters = Field<CYRANIA.Controls.AttributesControl.AttributesControl>(window, "attributesControl");
+				TextBox relevance = Field<TextBox>(window, "tbMinRelevanceAdvanced");
+				Action<string, string> filter = delegate(string type, string minimum)
+				{
+					// The file type panel is opened, which lists the types of the knowledge base.
+					filters.FiletypePanelVisible = false;
+					filters.FiletypePanelVisible = true;
+					Wait(() => Field<ListBox>(filters, "lbFiletype").Items.Count > 0);
+					filters.SelectedFileTypes = new StringCollection { type };
+					Call(window, "attributesControl_Validated", filters, EventArgs.Empty);
+					relevance.Text = minimum;
+					Call(window, "tbMinRelevanceAdvanced_Validated", relevance, EventArgs.Empty);
+				};
+				filter("txt", "30");
+				Search(window, "apples", 1);
+				Assert.Equal(new[] { "a.txt" }, Hits(window));
+
+				// Save as: the last three files saved are offered in the File menu, newest first.
+				string[] files = Enumerable.Range(1, 4).Select(i => Path.Combine(queries, "q" + i + ".aqf")).ToArray();
+				foreach (string file in files)
+					Call(window, "saveQuery", file);
+				Assert.Equal(new[] { files[3], files[2], files[1] }, new[] { "mbiRecentQuery1", "mbiRecentQuery2", "mbiRecentQuery3" }.Select(item => Field<TD.SandBar.MenuButtonItem>(window, item).Tag));
+
+				filter("log", "0");
+				Search(window, "pears", 0);
+				OpenQuery(window, files[0]);
+				Wait(() => !Field<System.Threading.Thread>(window, "tdSetActiveKnowledgeBase").IsAlive);
+				Assert.Equal("apples", Field<TextBox>(window, "tbSearchText").Text);
+				Assert.Equal(1, Field<ComboBox>(window, "cmbAccessMode").SelectedIndex);
+				Assert.Equal("30", relevance.Text);
+				Assert.Equal(new[] { "TXT" }, filters.SelectedFileTypes.Cast<string>());
+
+				// A file without a filter, as the taskbar box writes it, leaves no file type chosen.
+				OpenQuery(window, TaskbarQuery(queries, "plums"));
+				Assert.Empty(Field<PE.EldaZo.Settings>(window, "settings").SelectedFileTypes);
+				window.Close();
+			});
+		}
+
+		[Fact]
+		public void StartsWithTheTaskbarsQueryFileAndSearchesAndRefusesOtherFiles()
+		{
+			Ui.Run(delegate
+			{
+				string folder = NewFolder(), configHome = NewFolder(), queries = NewFolder();
+				File.WriteAllText(Path.Combine(folder, "a.txt"), "apples");
+				PE.EldaZo.EldaZo window = OpenWithKnowledgebase(configHome, folder);
+				Build(window, DialogResult.Yes);
+				window.Close();
+
+				string query = TaskbarQuery(queries, "apples");
+				window = Open(configHome, "-q", query, "-d");
+				Wait(() => Hits(window).Length == 1);
+				Assert.Equal("apples", Field<TextBox>(window, "tbSearchText").Text);
+
+				System.Resources.ResourceManager strings = Field<System.Resources.ResourceManager>(window, "rm");
+				foreach (string[] refused in new[] { new[] { "-q", Path.Combine(queries, "temp.txt"), "IDS_NO_QUERYFILE" }, new[] { "-q", Path.Combine(queries, "none.aqf"), "IDS_QUERYFILE_NOT_EXISTS" } })
+				{
+					window.GetType().GetField("commandLineParameter", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(window, new[] { refused[0], refused[1] });
+					Assert.Contains(strings.GetString(refused[2]), Dialogs.Answer(() => Call(window, "processCommandLineArguments"), DialogResult.OK));
+				}
+				window.Close();
 			});
 		}
 	}

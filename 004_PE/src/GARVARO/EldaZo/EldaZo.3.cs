@@ -300,9 +300,9 @@ namespace PE.EldaZo
 			else
 			{
 				string filename = string.Empty;
-				bool interactiveMode = false;
-				bool debugMode = false;
-				bool fullscreenMode = false;
+				bool ignoreImmediateSearchTag = false;
+				bool deskbarSearch = false;
+				bool winquickSearch = false;
 
 				if(commandLineParameter.Length > 1 && commandLineParameter[0].ToLower() == "-q")
 					filename = commandLineParameter[1];
@@ -311,11 +311,11 @@ namespace PE.EldaZo
 				if(commandLineParameter.Length > 2)
 				{
 					if(commandLineParameter[2].ToLower() == "-i")
-						interactiveMode = true;
+						ignoreImmediateSearchTag = true;
 					if(commandLineParameter[2].ToLower() == "-d")
-						debugMode = true;
+						deskbarSearch = true;
 					if(commandLineParameter[2].ToLower() == "-w")
-						fullscreenMode = true;
+						winquickSearch = true;
 				}
 				
 				// Uppercasing the name makes the ".aqf" extension check case-insensitive.
@@ -324,7 +324,7 @@ namespace PE.EldaZo
 				else if(!File.Exists(filename))
 					showMessageInfo(rm.GetString("IDS_QUERYFILE_NOT_EXISTS"), true);
 				else
-					openQuery(filename, interactiveMode, debugMode, fullscreenMode);
+					openQuery(filename, ignoreImmediateSearchTag, deskbarSearch, winquickSearch);
 			}
 		}
 		#endregion

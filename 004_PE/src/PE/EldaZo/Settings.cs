@@ -788,7 +788,7 @@ namespace PE.EldaZo
 					Subject								= loadSettingObjectEntry(XML_FILTER, XML_FILTER_SUBJECT, Subject.ToString());
 					// A missing entry falls back to the collection's type name rather than its
 					// contents, and that text is then split into a single extension.
-					SelectedFileTypes					= disassembleSelectedFileTypesString(loadSettingObjectEntry(XML_FILTER, XML_FILTER_SELECTEDFILETYPES, SelectedFileTypes.ToString()));
+					SelectedFileTypes					= disassembleSelectedFileTypesString(loadSettingObjectEntry(XML_FILTER, XML_FILTER_SELECTEDFILETYPES, assembleSelectedFileTypesString(SelectedFileTypes)));
 
 					QueryToolbarItemOpenQueryVisible	= Convert.ToBoolean(loadSettingObjectEntry(XML_QUERY_TOOLBAR, XML_QUERY_TOOLBAR_ITEM_OPENQUERY_VISIBLE, QueryToolbarItemOpenQueryVisible.ToString()));
 					QueryToolbarItemSaveQueryVisible	= Convert.ToBoolean(loadSettingObjectEntry(XML_QUERY_TOOLBAR, XML_QUERY_TOOLBAR_ITEM_SAVEQUERY_VISIBLE, QueryToolbarItemSaveQueryVisible.ToString()));
@@ -1108,7 +1108,7 @@ namespace PE.EldaZo
 				ReceivedateSpan						= (CYRANIA.Controls.AttributesControl.DateOptions)Enum.Parse(typeof(CYRANIA.Controls.AttributesControl.DateOptions), loadQueryObjectEntry(queryFile, XML_FILTER, XML_FILTER_RECEIVEDATE_SPAN, FILTER_DEFAULT_SETTINGS_RECEIVEDATESPAN.ToString()));
 				Sender								= loadQueryObjectEntry(queryFile, XML_FILTER, XML_FILTER_SENDER, FILTER_DEFAULT_SETTINGS_SENDER.ToString());
 				Subject								= loadQueryObjectEntry(queryFile, XML_FILTER, XML_FILTER_SUBJECT, FILTER_DEFAULT_SETTINGS_SUBJECT.ToString());
-				SelectedFileTypes					= disassembleSelectedFileTypesString(loadQueryObjectEntry(queryFile, XML_FILTER, XML_FILTER_SELECTEDFILETYPES, FILTER_DEFAULT_SETTINGS_SELECTEDFILETYPES.ToString()));
+				SelectedFileTypes					= disassembleSelectedFileTypesString(loadQueryObjectEntry(queryFile, XML_FILTER, XML_FILTER_SELECTEDFILETYPES, assembleSelectedFileTypesString(FILTER_DEFAULT_SETTINGS_SELECTEDFILETYPES)));
 			}
 			catch(Exception e) 
 			{
@@ -1230,17 +1230,17 @@ namespace PE.EldaZo
 
 		/// <summary>
 		/// Reverses the assemble step. Every piece between separators becomes one entry, in order,
-		/// with duplicates and empty pieces kept as they are.
+		/// with duplicates kept as they are; an empty string gives an empty collection.
 		/// </summary>
 		private StringCollection disassembleSelectedFileTypesString(string extensions)
 		{
 			StringCollection extensionsList = new StringCollection();
+			if (extensions == string.Empty)
+				return extensionsList;
 
-			// The list is rebuilt by splitting on the separator with no filtering, so an empty
-			// string yields a collection holding one empty entry rather than an empty collection,
-			// and an extension that contains a comma is split into two. Any change to the
-			// separator must be made together with the assemble step so files written earlier
-			// still read back.
+			// The list is rebuilt by splitting on the separator with no filtering, so an extension
+			// that contains a comma is split into two. Any change to the separator must be made
+			// together with the assemble step so files written earlier still read back.
 			string[] theExtensions = extensions.Split(EXTENSIONS_SEPARATOR);
 
 			foreach(string theExtension in theExtensions)
