@@ -429,10 +429,11 @@ namespace EldaZo.Tests
 				Assert.Equal("apples", Field<TextBox>(window, "tbSearchText").Text);
 
 				System.Resources.ResourceManager strings = Field<System.Resources.ResourceManager>(window, "rm");
-				foreach (string[] refused in new[] { new[] { "-q", Path.Combine(queries, "temp.txt"), "IDS_NO_QUERYFILE" }, new[] { "-q", Path.Combine(queries, "none.aqf"), "IDS_QUERYFILE_NOT_EXISTS" } })
+				// Help, and the files it refuses: the answer is the last word.
+				foreach (string[] line in new[] { new[] { "-?", "IDS_COMMANDLINE_HELP" }, new[] { "-q", Path.Combine(queries, "temp.txt"), "IDS_NO_QUERYFILE" }, new[] { "-q", Path.Combine(queries, "none.aqf"), "IDS_QUERYFILE_NOT_EXISTS" } })
 				{
-					window.GetType().GetField("commandLineParameter", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(window, new[] { refused[0], refused[1] });
-					Assert.Contains(strings.GetString(refused[2]), Dialogs.Answer(() => Call(window, "processCommandLineArguments"), DialogResult.OK));
+					window.GetType().GetField("commandLineParameter", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(window, line.Take(line.Length - 1).ToArray());
+					Assert.Contains(strings.GetString(line.Last()), Dialogs.Answer(() => Call(window, "processCommandLineArguments"), DialogResult.OK));
 				}
 				window.Close();
 			});
