@@ -438,5 +438,99 @@ namespace EldaZo.Tests
 				window.Close();
 			});
 		}
+	
+
+		static string SettingsFile(PE.EldaZo.EldaZo window)
+		{
+			return Field<string>(window, "settingsFilename");
+		}
+
+		[Fact]
+		public void OptionsChangeTheHotTextOnOkOnlyAndAreSaved()
+		{
+			Ui.Run(delegate
+			{
+				string folder = NewFolder();
+				File.WriteAllText(Path.Combine(folder, "a.txt"), string.Join(" ", Enumerable.Repeat("apples and pears", 40)));
+				PE.EldaZo.EldaZo window = SearchedWindow(folder, "apples", 1);
+				Func<string> hotText = delegate
+				{
+					object hit = Field<System.Collections.ArrayList>(Field<object>(window, "resultListControl"), "results")[0];
+					return (string)hit.GetType().GetProperty("HotText", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(hit);
+				};
+				string before = hotText();
+				Action<PE.EldaZo.OptionsDialog> smaller = dialog => dialog.HotTextSize = 20;
+				Dialogs.Answer(() => Call(window, "mbiOptions_Activate", null, EventArgs.Empty), DialogResult.Cancel, form => smaller((PE.EldaZo.OptionsDialog)form));
+				Assert.Equal(before, hotText());
+				Dialogs.Answer(() => Call(window, "mbiOptions_Activate", null, EventArgs.Empty), DialogResult.OK, form => smaller((PE.EldaZo.OptionsDialog)form));
+				Wait(() => Field<System.Collections.ArrayList>(Field<object>(window, "resultListControl"), "results").Count == 1 && hotText().Length < before.Length);
+				string settings = SettingsFile(window);
+				window.Close();
+				Assert.Contains("<HottextSize>20</HottextSize>", File.ReadAllText(settings));
+			});
+		}
+
+		[Fact]
+		public void TheViewAndTheColumnsComeBackOnTheNextStart()
+		{
+			Ui.Run(delegate
+			{
+				string configHome = NewFolder();
+				PE.EldaZo.EldaZo window = OpenWithKnowledgebase(configHome, NewFolder()); // in the advanced view
+				Call(window, "mbiColumnSize_Activate", null, EventArgs.Empty);
+				Assert.False(Field<CYRANIA.Controls.ResultListControl.ResultListControl>(window, "resultListControl").ColumnSizeVisible);
+				window.Close();
+
+				window = Open(configHome);
+				Assert.True(Field<PE.EldaZo.Settings>(window, "settings").AdvancedMode);
+				Assert.True(Field<Control>(window, "tpContextPanel").Visible);
+				Assert.False(Field<CYRANIA.Controls.ResultListControl.ResultListControl>(window, "resultListControl").ColumnSizeVisible);
+				Assert.False(Field<TD.SandBar.MenuButtonItem>(window, "mbiColumnSize").Checked);
+				window.Close();
+			});
+		}
+
+		[Fact]
+		public void AnOlderKnowledgeBaseIsConvertedAtTheFirstStartAndSearchable()
+		{
+			Ui.Run(delegate
+			{
+				string folder = NewFolder(), configHome = NewFolder(), file = Path.Combine(folder, "a.txt");
+				File.WriteAllText(file, "apples");
+				string index = Path.Combine(configHome, "GlobalbrainPE", "Indexes", "docs.idx");
+				Directory.CreateDirectory(Path.GetDirectoryName(index));
+				File.WriteAllText(index, "EldaZoIndex 1\n" + file + "\t6\t" + File.GetLastWriteTime(file).Ticks + "\tapples\n");
+				PE.EldaZo.EldaZo window = OpenWithKnowledgebase(configHome, folder); // "convert now" is the answer
+
+				Assert.StartsWith("EldaZoIndex 2", File.ReadAllText(index));
+				Search(window, "apples", 0);
+				Assert.Equal(new[] { "a.txt" }, Hits(window));
+				window.Close();
+			});
+		}
+
+		[Fact]
+		public void TheWindowStaysOpenWhileABuildRuns()
+		{
+			Ui.Run(delegate
+			{
+				string folder = NewFolder();
+				for (int i = 0; i < 20; i++)
+					File.WriteAllText(Path.Combine(folder, i + ".txt"), "word" + i);
+				PE.EldaZo.EldaZo window = OpenWithKnowledgebase(NewFolder(), folder);
+				bool tried = false;
+				Field<TelviRel.Interop.Application>(window, "telviReler").OnDocumentInfo += delegate(string info, int current, int total, int isFolder, ref int goOn)
+				{
+					if (!tried)
+						window.Invoke(new MethodInvoker(window.Close));
+					tried = true;
+				};
+				List<string> seen = Build(window, DialogResult.Yes);
+				Assert.Contains(Field<System.Resources.ResourceManager>(window, "rm").GetString("IDS_REFRESHING_IN_PROGRESS"), seen);
+				Assert.True(window.Visible);
+				window.Close();
+				Assert.False(window.Visible);
+			});
+		}
 	}
 }

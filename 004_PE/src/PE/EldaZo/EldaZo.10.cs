@@ -119,6 +119,7 @@ namespace PE.EldaZo
 			log.Trace();
 			results = new ResultSet();
 			results.PeResults = peResults;
+			dirtyData = false;
 			results.HotTextLength = settings.HottextSize;
 			resultListControl.ResultsPE = results;
 			float[] relevances = new float[peResults.Count];
