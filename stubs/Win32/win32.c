@@ -1,4 +1,4 @@
-/* Stand-in for Windows, the host of the user32, shell32 and shlwapi functions the program declares: a plain
+/* Stand-in for Windows, the host of the user32, shell32, shlwapi and uxtheme functions the program declares: a plain
  * native library that answers as a desktop with no other windows would. Window properties are kept per
  * process; file icons are plain 16x16 pictures made with libgdiplus (which Mono's System.Drawing uses, so
  * its icon handles are libgdiplus bitmaps). Nothing a window manager does is done here. */
@@ -129,3 +129,6 @@ int PathCompactPathEx(char *out, const char *in, int max, int flags)
 	strcat(out, in + len - (room - 3 - (room - 3) / 2));
 	return 1;
 }
+
+/* No visual style is drawn: the parent's background stays as the control painted it. S_OK. */
+int DrawThemeParentBackground(void *hwnd, void *hdc, void *rect) { return 0; }

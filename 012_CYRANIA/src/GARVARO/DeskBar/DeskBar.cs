@@ -160,6 +160,7 @@ namespace GARVARO.DeskBar
             this.tbSearchText.Size = new System.Drawing.Size(152, 20);
             this.tbSearchText.TabIndex = 0;
             this.tbSearchText.Text = "";
+            this.tbSearchText.Enter += new System.EventHandler(this.tbSearchText_Enter);
             this.tbSearchText.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tbSearchText_KeyDown);
             this.tbSearchText.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbSearchText_KeyPress);
             this.tbSearchText.DragDrop += new System.Windows.Forms.DragEventHandler(this.tbSearchText_DragDrop);
