@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -26,9 +25,8 @@ namespace EldaZo.Tests
 			Ui.Run(delegate
 			{
 				// The program registered where the installer puts it: it writes down how it was started.
-				string tools = MainWindowTests.NewFolder(), started = Path.Combine(tools, "started.txt"), program = Path.Combine(tools, "eldazo");
-				File.WriteAllText(program, "#!/bin/sh\necho \"$@\" > " + started + "\n");
-				Process.Start("chmod", "+x " + program).WaitForExit();
+				string tools = MainWindowTests.NewFolder(), started = Path.Combine(tools, "started.txt");
+				string program = MainWindowTests.Recorder(Path.Combine(tools, "eldazo"), started);
 				string query = Path.Combine(Path.GetTempPath(), "temp.aqf");
 				try
 				{

@@ -22,12 +22,12 @@ namespace EldaZo.Tests
 			{
 				foreach (Form form in OpenForms())
 				{
-					// A window without buttons (a progress window) closes itself.
-					if (before.Contains(form) || !form.IsHandleCreated || !form.Modal || !HasButton(form))
+					if (before.Contains(form) || !form.IsHandleCreated || !form.Modal)
 						continue;
 					form.BeginInvoke(new MethodInvoker(delegate
 					{
-						if (answered.Contains(form) || !form.Modal || !form.Visible)
+						// A window without buttons (a progress window) closes itself.
+						if (answered.Contains(form) || !form.Modal || !form.Visible || !HasButton(form))
 							return;
 						answered.Add(form);
 						FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);

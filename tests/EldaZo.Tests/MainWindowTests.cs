@@ -33,6 +33,14 @@ namespace EldaZo.Tests
 			Assert.True(condition(), "the window did not get there in time");
 		}
 
+		/// <summary>A program at the path that writes the arguments of each start as a line of the file calls.</summary>
+		internal static string Recorder(string path, string calls)
+		{
+			File.WriteAllText(path, "#!/bin/sh\necho \"$@\" >> " + calls + "\n");
+			System.Diagnostics.Process.Start("chmod", "+x " + path).WaitForExit();
+			return path;
+		}
+
 		internal static string NewFolder()
 		{
 			string folder = Path.Combine(Path.GetTempPath(), "eldazo-" + Guid.NewGuid().ToString("N"));
@@ -311,9 +319,7 @@ namespace EldaZo.Tests
 				string file = Path.Combine(folder, "doc.pdf");
 				File.WriteAllText(file, "plums");
 				// A PDF reader registered where Acrobat Reader's path is looked up; it writes down how it was called.
-				string reader = Path.Combine(tools, "reader"), calls = Path.Combine(tools, "calls.txt");
-				File.WriteAllText(reader, "#!/bin/sh\necho \"$@\" >> " + calls + "\n");
-				System.Diagnostics.Process.Start("chmod", "+x " + reader).WaitForExit();
+				string calls = Path.Combine(tools, "calls.txt"), reader = Recorder(Path.Combine(tools, "reader"), calls);
 				const string acrobat = @"Software\Microsoft\Windows\CurrentVersion\App Paths\AcroRd32.exe";
 				Microsoft.Win32.Registry.LocalMachine.CreateSubKey(acrobat).SetValue("", reader);
 				try

@@ -786,8 +786,7 @@ namespace PE.EldaZo
 					ReceivedateSpan						= (CYRANIA.Controls.AttributesControl.DateOptions)Enum.Parse(typeof(CYRANIA.Controls.AttributesControl.DateOptions), loadSettingObjectEntry(XML_FILTER, XML_FILTER_RECEIVEDATE_SPAN, ReceivedateSpan.ToString()));
 					Sender								= loadSettingObjectEntry(XML_FILTER, XML_FILTER_SENDER, Sender.ToString());
 					Subject								= loadSettingObjectEntry(XML_FILTER, XML_FILTER_SUBJECT, Subject.ToString());
-					// A missing entry falls back to the collection's type name rather than its
-					// contents, and that text is then split into a single extension.
+					// A missing entry falls back to the current types, joined as the file holds them.
 					SelectedFileTypes					= disassembleSelectedFileTypesString(loadSettingObjectEntry(XML_FILTER, XML_FILTER_SELECTEDFILETYPES, assembleSelectedFileTypesString(SelectedFileTypes)));
 
 					QueryToolbarItemOpenQueryVisible	= Convert.ToBoolean(loadSettingObjectEntry(XML_QUERY_TOOLBAR, XML_QUERY_TOOLBAR_ITEM_OPENQUERY_VISIBLE, QueryToolbarItemOpenQueryVisible.ToString()));
