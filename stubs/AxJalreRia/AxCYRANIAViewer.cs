@@ -195,7 +195,7 @@ namespace AxJalreRia
 			else if (From == SearchFrom.SearchFromBottom)
 				start = text.TextLength;
 			else
-				start = Direction == SearchDirection.SearchDirectionForward ? text.SelectionStart + text.SelectionLength : text.SelectionStart - 1;
+				start = Direction == SearchDirection.SearchDirectionForward ? text.SelectionStart : text.SelectionStart + text.SelectionLength - 1;
 			return select(find(text.Text, searchText, start, Direction == SearchDirection.SearchDirectionBack, searchType), searchText.Length);
 		}
 

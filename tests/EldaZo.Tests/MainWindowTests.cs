@@ -260,6 +260,10 @@ namespace EldaZo.Tests
 				Field<Button>(viewer, "xbtFirstHighlight").PerformClick();
 				Assert.Equal("apples", viewer.SelectedText);
 				Assert.Equal(Path.Combine(folder, "b.txt"), viewer.FileName); // the original
+				TextBox find = Field<TextBox>(viewer, "tbSearchText"); // typed letter by letter, each one searches
+				foreach (char letter in "plums")
+					find.AppendText(letter.ToString());
+				Assert.Equal("plums", viewer.SelectedText);
 
 				Field<Button>(viewer, Field<Panel>(viewer, "plTextualView").Visible ? "xbtTextualView" : "xbtDocumentView").PerformClick();
 				Assert.NotEqual(Path.Combine(folder, "b.txt"), viewer.FileName); // the engine's extract
