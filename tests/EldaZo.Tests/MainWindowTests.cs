@@ -331,7 +331,7 @@ namespace EldaZo.Tests
 					PE.EldaZo.EldaZo window = SearchedWindow(folder, "plums", 1);
 					System.Resources.ResourceManager strings = Field<System.Resources.ResourceManager>(window, "rm");
 					Assert.True(Field<TD.SandBar.MenuButtonItem>(window, "mbiOpenFolder").Enabled);
-					Assert.False(Field<TD.SandBar.MenuButtonItem>(window, "mbiOpenArchive").Enabled || Field<TD.SandBar.MenuButtonItem>(window, "mbiOpenMail").Enabled);
+					Assert.False(Field<TD.SandBar.MenuButtonItem>(window, "mbiOpenArchive").Enabled || Field<TD.SandBar.MenuButtonItem>(window, "mbiOpenMail").Enabled || Field<TD.SandBar.MenuButtonItem>(window, "mbiSaveArchiveToFolder").Enabled);
 
 					Assert.Equal(new[] { strings.GetString("IDS_SURE_TOPRINT") }, Dialogs.Answer(Field<MenuItem>(window, "miPrint").PerformClick, DialogResult.Yes));
 					Assert.Equal("/t " + file, File.ReadAllText(calls).Trim());

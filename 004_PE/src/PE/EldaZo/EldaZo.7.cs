@@ -379,7 +379,7 @@ namespace PE.EldaZo
 				tiOpenArchive.Enabled = tiSaveArchive.Enabled = tiSendArchive.Enabled = tiProperties.Enabled =
 				miOpenArchive.Enabled = mbiOpenArchive.Enabled = biOpenArchive.Enabled = miOpenFolder.Enabled =
 				mbiOpenFolder.Enabled = biOpenFolder.Enabled = miPrint.Enabled = mbiPrint.Enabled = biPrint.Enabled =
-				miSaveArchiveToFolder.Enabled = mbiSaveToFolder.Enabled = biSaveArchiveToFolder.Enabled =
+				miSaveArchiveToFolder.Enabled = mbiSaveArchiveToFolder.Enabled = biSaveArchiveToFolder.Enabled =
 				miSaveToFolder.Enabled = mbiSaveToFolder.Enabled = biSaveToFolder.Enabled =
 				miSendArchiveViaMail.Enabled = mbiSendArchiveViaMail.Enabled = biSendArchiveViaMail.Enabled =
 				miSendViaMail.Enabled = mbiSendViaMail.Enabled = biSendViaMail.Enabled =
@@ -700,7 +700,7 @@ namespace PE.EldaZo
 			miOpenArchive.Enabled = mbiOpenArchive.Enabled = biOpenArchive.Enabled =
 				miOpenFolder.Enabled = mbiOpenFolder.Enabled = biOpenFolder.Enabled =
 				miPrint.Enabled = mbiPrint.Enabled = biPrint.Enabled =
-				miSaveArchiveToFolder.Enabled = mbiSaveToFolder.Enabled = biSaveArchiveToFolder.Enabled =
+				miSaveArchiveToFolder.Enabled = mbiSaveArchiveToFolder.Enabled = biSaveArchiveToFolder.Enabled =
 				miSaveMailToFolder.Enabled = mbiSaveMail.Enabled = biSaveMailToFolder.Enabled =
 				miOpenMail.Enabled = mbiOpenMail.Enabled = biOpenMail.Enabled =
 				miSaveToFolder.Enabled = mbiSaveToFolder.Enabled = biSaveToFolder.Enabled =
@@ -764,7 +764,7 @@ namespace PE.EldaZo
 			}
 			if (menuitemSaveArchiveVisible)
 			{
-				miSaveArchiveToFolder.Enabled = mbiSaveToFolder.Enabled = biSaveArchiveToFolder.Enabled = true;
+				miSaveArchiveToFolder.Enabled = mbiSaveArchiveToFolder.Enabled = biSaveArchiveToFolder.Enabled = true;
 				expContextActions.Items.Add(tiSaveArchive);
 				tiSaveArchive.Enabled = true;
 			}
