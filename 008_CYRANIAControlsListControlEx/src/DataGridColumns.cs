@@ -90,6 +90,8 @@ namespace CYRANIA.Controls.ListControlEx
 				// so the cut fits only when the two fonts match in width.
 				hottext=TruncateString(hottext, actTextRect.Width, g, dgr.Font);
 			}
+			// Mono's grid clips each cell's paint to that cell; the preview spans the whole row.
+			g.SetClip(new Rectangle(textRect.Left, bounds.Y, textRect.Width, bounds.Height), System.Drawing.Drawing2D.CombineMode.Union);
 			g.DrawString(hottext, fontHottext, br, actTextRect, StringFormat.GenericDefault);
 		}
 		/// <summary>

@@ -469,11 +469,25 @@ namespace EldaZo.Tests
 					return (string)hit.GetType().GetProperty("HotText", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(hit);
 				};
 				string before = hotText();
-				Action<PE.EldaZo.OptionsDialog> smaller = dialog => dialog.HotTextSize = 20;
+				Action<PE.EldaZo.OptionsDialog> smaller = delegate(PE.EldaZo.OptionsDialog dialog)
+				{
+					dialog.HotTextSize = 20;
+					Field<CheckBox>(dialog, "cbShowHotText").Checked = true;
+				};
 				Dialogs.Answer(() => Call(window, "mbiOptions_Activate", null, EventArgs.Empty), DialogResult.Cancel, form => smaller((PE.EldaZo.OptionsDialog)form));
 				Assert.Equal(before, hotText());
 				Dialogs.Answer(() => Call(window, "mbiOptions_Activate", null, EventArgs.Empty), DialogResult.OK, form => smaller((PE.EldaZo.OptionsDialog)form));
 				Wait(() => Field<System.Collections.ArrayList>(Field<object>(window, "resultListControl"), "results").Count == 1 && hotText().Length < before.Length);
+
+				// The hot text is drawn in the row's second line, below the file name.
+				DataGrid grid = Field<DataGrid>(Field<object>(Field<object>(window, "resultListControl"), "lvResults"), "dgResults");
+				System.Drawing.Rectangle name = grid.GetCellBounds(0, 0);
+				using (System.Drawing.Bitmap shot = new System.Drawing.Bitmap(grid.Width, grid.Height))
+				{
+					grid.DrawToBitmap(shot, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
+					// Not only the row's colour there (the focus frame at its edges left out).
+					Assert.True(Enumerable.Range(name.Y + name.Height / 2 + 4, name.Height / 2 - 8).SelectMany(y => Enumerable.Range(name.X + 20, name.Width - 40).Select(x => shot.GetPixel(x, y))).Distinct().Count() > 1);
+				}
 				string settings = SettingsFile(window);
 				window.Close();
 				Assert.Contains("<HottextSize>20</HottextSize>", File.ReadAllText(settings));
