@@ -170,16 +170,15 @@ namespace EldaZo.Tests
 			});
 		}
 	
-		/// <summary>Types the text, picks the mode and clicks Search as a user does; returns the status bar's count.</summary>
+		/// <summary>Picks the mode, types the text and presses Enter in the box as a user does; returns the status bar's count.</summary>
 		static string Search(PE.EldaZo.EldaZo window, string text, int mode)
 		{
-			TextBox box = Field<TextBox>(window, "tbSearchText");
-			box.Text = text;
-			Call(window, "tbSearchText_Validated", box, EventArgs.Empty);
 			ComboBox modes = Field<ComboBox>(window, "cmbAccessMode");
 			modes.SelectedIndex = mode;
 			Call(window, "cmbAccessMode_Validated", modes, EventArgs.Empty);
-			Field<Button>(window, "btSearch").PerformClick();
+			TextBox box = Field<TextBox>(window, "tbSearchText");
+			box.Text = text;
+			typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
 			Wait(() => !Field<System.Threading.Thread>(window, "tdSearch").IsAlive);
 			Application.DoEvents();
 			return Field<StatusBarPanel>(window, "stbpNumberOfResults").Text;
