@@ -391,8 +391,8 @@ namespace PE.EldaZo
 		{
 			log.Trace(null, null, new StackTrace(0, true));
 
-			// Enter in the box, or a relevant word added to it, leaves the box unvalidated: the text that stands there is searched.
-			settings.SearchText = tbSearchText.Text.Trim();
+			// Enter in the box, or a relevant word added to it, leaves the box unvalidated: it is validated here, so its text is searched.
+			tbSearchText_Validated(sender, e);
 			startSearch();
 		}
 
