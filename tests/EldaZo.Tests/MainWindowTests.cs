@@ -468,14 +468,14 @@ namespace EldaZo.Tests
 					return (string)hit.GetType().GetProperty("HotText", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(hit);
 				};
 				string before = hotText();
-				Action<PE.EldaZo.OptionsDialog> smaller = delegate(PE.EldaZo.OptionsDialog dialog)
+				Action<PE.EldaZo.OptionsDialog> smallerShown = delegate(PE.EldaZo.OptionsDialog dialog)
 				{
 					dialog.HotTextSize = 20;
 					Field<CheckBox>(dialog, "cbShowHotText").Checked = true;
 				};
-				Dialogs.Answer(() => Call(window, "mbiOptions_Activate", null, EventArgs.Empty), DialogResult.Cancel, form => smaller((PE.EldaZo.OptionsDialog)form));
+				Dialogs.Answer(() => Call(window, "mbiOptions_Activate", null, EventArgs.Empty), DialogResult.Cancel, form => smallerShown((PE.EldaZo.OptionsDialog)form));
 				Assert.Equal(before, hotText());
-				Dialogs.Answer(() => Call(window, "mbiOptions_Activate", null, EventArgs.Empty), DialogResult.OK, form => smaller((PE.EldaZo.OptionsDialog)form));
+				Dialogs.Answer(() => Call(window, "mbiOptions_Activate", null, EventArgs.Empty), DialogResult.OK, form => smallerShown((PE.EldaZo.OptionsDialog)form));
 				Wait(() => Field<System.Collections.ArrayList>(Field<object>(window, "resultListControl"), "results").Count == 1 && hotText().Length < before.Length);
 
 				// The hot text is drawn in the row's second line, below the file name.
