@@ -195,7 +195,8 @@ namespace MsOutl85Lib {
             Monitor.Enter(this);
             try {
                 // Removing before any add, or after the last helper was removed, finds
-                // m_aEventSinkHelpers null and throws here, because remove does not call Init.
+                // m_aEventSinkHelpers null and returns here, because remove does not call Init.
+                if (m_aEventSinkHelpers == null) { return; }
                 int nCount = m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (; i < nCount; i++) {
@@ -247,6 +248,7 @@ namespace MsOutl85Lib {
         remove {
             Monitor.Enter(this);
             try {
+                if (m_aEventSinkHelpers == null) { return; }
                 int nCount = m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (; i < nCount; i++) {
@@ -289,6 +291,7 @@ namespace MsOutl85Lib {
         remove {
             Monitor.Enter(this);
             try {
+                if (m_aEventSinkHelpers == null) { return; }
                 int nCount = m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (; i < nCount; i++) {
@@ -331,6 +334,7 @@ namespace MsOutl85Lib {
         remove {
             Monitor.Enter(this);
             try {
+                if (m_aEventSinkHelpers == null) { return; }
                 int nCount = m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (; i < nCount; i++) {
@@ -373,6 +377,7 @@ namespace MsOutl85Lib {
         remove {
             Monitor.Enter(this);
             try {
+                if (m_aEventSinkHelpers == null) { return; }
                 int nCount = m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (; i < nCount; i++) {
@@ -415,6 +420,7 @@ namespace MsOutl85Lib {
         remove {
             Monitor.Enter(this);
             try {
+                if (m_aEventSinkHelpers == null) { return; }
                 int nCount = m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (; i < nCount; i++) {
@@ -457,6 +463,7 @@ namespace MsOutl85Lib {
         remove {
             Monitor.Enter(this);
             try {
+                if (m_aEventSinkHelpers == null) { return; }
                 int nCount = m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (; i < nCount; i++) {
@@ -499,6 +506,7 @@ namespace MsOutl85Lib {
         remove {
             Monitor.Enter(this);
             try {
+                if (m_aEventSinkHelpers == null) { return; }
                 int nCount = m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (; i < nCount; i++) {
@@ -541,6 +549,7 @@ namespace MsOutl85Lib {
         remove {
             Monitor.Enter(this);
             try {
+                if (m_aEventSinkHelpers == null) { return; }
                 int nCount = m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (; i < nCount; i++) {
@@ -583,6 +592,7 @@ namespace MsOutl85Lib {
         remove {
             Monitor.Enter(this);
             try {
+                if (m_aEventSinkHelpers == null) { return; }
                 int nCount = m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (; i < nCount; i++) {
@@ -625,6 +635,7 @@ namespace MsOutl85Lib {
         remove {
             Monitor.Enter(this);
             try {
+                if (m_aEventSinkHelpers == null) { return; }
                 int nCount = m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (; i < nCount; i++) {
