@@ -66,7 +66,7 @@ public struct REBARBANDINFO {
 		public int cyMaxChild;
 		public int cyIntegral;
 		public int cxIdeal;
-		public int lParam;
+		public IntPtr lParam;
 		public int cxHeader;
 	}
 
