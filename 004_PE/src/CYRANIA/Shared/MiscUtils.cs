@@ -55,12 +55,12 @@ namespace CYRANIA.Shared
 
 
 		/// <summary>
-		/// Scales by 100, then cuts at the culture's currency decimal separator, so the value is
+		/// Scales by 100, then cuts at the culture's number decimal separator, so the value is
 		/// truncated, not rounded. Example: 0.756 gives 75.6, so 75.
 		/// </summary>
 		internal static int	ConvertRelevanceToPercentage(float inputValue)
 		{
-			string decimalSeperator					= Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator;
+			string decimalSeperator					= Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator;
 			inputValue								*= 100.0f;
 
 			string finalResult						= inputValue.ToString();
