@@ -214,6 +214,10 @@ namespace EldaZo.Tests
 				Assert.Equal(new[] { "a.txt" }, Hits(window));
 				maxResults.Text = "100";
 				Call(window, "tbMaxResults_Validated", maxResults, EventArgs.Empty);
+				maxResults.Text = "1x"; // pasted: neither the key's release nor leaving the box takes it
+				Call(window, "tbMaxResults_KeyUp", maxResults, new KeyEventArgs(Keys.Control | Keys.V));
+				Call(window, "tbMaxResults_Validated", maxResults, EventArgs.Empty);
+				Assert.Equal(100, Field<PE.EldaZo.Settings>(window, "settings").MaxResults);
 
 				Search(window, "apples and plums", 2); // exact phrase
 				Assert.Equal(new[] { "b.txt" }, Hits(window));

@@ -369,10 +369,11 @@ namespace PE.EldaZo {
             log.Trace(null, null, new System.Diagnostics.StackTrace(0, true));
             // restrict maximum value
             string sMinRelevance = ((System.Windows.Forms.TextBox)sender).Text;
-            // The key press filter lets only digits in, so the text is expected to be numeric
-            // here; for example with a maximum of 100 a typed 150 becomes 100.
+            // Pasted text can bypass the key press filter, so only text that parses as a number
+            // is clamped; for example with a maximum of 100 a typed 150 becomes 100.
+            int value;
             if (sMinRelevance.Length > 0 &&
-                System.Convert.ToInt32(sMinRelevance) > maximum) {
+                System.Int32.TryParse(sMinRelevance, out value) && value > maximum) {
 
                 ((System.Windows.Forms.TextBox)sender).Text = maximum.ToString();
                 ((System.Windows.Forms.TextBox)sender).SelectAll();

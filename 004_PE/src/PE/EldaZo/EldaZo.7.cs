@@ -461,10 +461,12 @@ namespace PE.EldaZo
 		{
 			log.Trace(null, null, new StackTrace(0, true));
 
-			// The text must parse as an int, because Convert.ToInt32 throws otherwise. The value
+			// Text that is not a number (pasted past the key filter) changes nothing. The value
 			// is pushed to both the trackbar and the scrollbar so all advanced relevance controls
 			// agree.
-			settings.MinRelevance = trbMinRelevanceAdvanced.Value = vsbMinRelevanceAdvanced.Value = Convert.ToInt32(tbMinRelevanceAdvanced.Text);
+			int value;
+			if (Int32.TryParse(tbMinRelevanceAdvanced.Text, out value))
+				settings.MinRelevance = trbMinRelevanceAdvanced.Value = vsbMinRelevanceAdvanced.Value = value;
 		}
 
 		private void vsbMinRelevanceAdvanced_Validated(Object sender, System.EventArgs e)
@@ -517,7 +519,9 @@ namespace PE.EldaZo
 
 			// The simple view value is also copied to the advanced trackbar, so switching views
 			// shows the same relevance.
-			settings.MinRelevance = trbMinRelevanceSimple.Value = vsbMinRelevanceSimple.Value = trbMinRelevanceAdvanced.Value = Convert.ToInt32(tbMinRelevanceSimple.Text);
+			int value;
+			if (Int32.TryParse(tbMinRelevanceSimple.Text, out value))
+				settings.MinRelevance = trbMinRelevanceSimple.Value = vsbMinRelevanceSimple.Value = trbMinRelevanceAdvanced.Value = value;
 			trbMinRelevanceAdvanced.Value = settings.MinRelevance;
 		}
 
@@ -583,9 +587,11 @@ namespace PE.EldaZo
 		{
 			log.Trace(null, null, new StackTrace(0, true));
 
-			// The text must parse as an int within the scrollbar's range, or the assignment
-			// throws.
-			settings.MaxResults = vsbMaxResults.Value = Convert.ToInt32(tbMaxResults.Text);
+			// Text that is not a number changes nothing; a number must lie within the scrollbar's
+			// range, or the assignment throws.
+			int value;
+			if (Int32.TryParse(tbMaxResults.Text, out value))
+				settings.MaxResults = vsbMaxResults.Value = value;
 		}
 
 		private void vsbMaxResults_Validated(Object sender, System.EventArgs e)
