@@ -259,6 +259,7 @@ namespace PE.EldaZo
 			}
 			catch(Exception ex)
 			{
+				backEndPopUpDialogOpen = false;
 				showMessageInfo(rm.GetString("IDS_SHOWABOUT_NOK"), true);
 				log.Debug(ex.Message, null, new StackTrace(0, true));
 			}

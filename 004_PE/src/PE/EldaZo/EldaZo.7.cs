@@ -680,6 +680,7 @@ namespace PE.EldaZo
 			}
 			catch (Exception exc)
 			{
+				backEndPopUpDialogOpen = false;
 				log.Debug(exc.Message, null, new StackTrace(0, true));
 			}
 		}
