@@ -384,6 +384,8 @@ namespace PE.EldaZo
 				miSendArchiveViaMail.Enabled = mbiSendArchiveViaMail.Enabled = biSendArchiveViaMail.Enabled =
 				miSendViaMail.Enabled = mbiSendViaMail.Enabled = biSendViaMail.Enabled =
 				miStartAssignedApplication.Enabled = mbiStartAssignedApplication.Enabled = biStartAssignedApplication.Enabled =
+				miSaveMailToFolder.Enabled = mbiSaveMail.Enabled = biSaveMailToFolder.Enabled =
+				miOpenMail.Enabled = mbiOpenMail.Enabled = biOpenMail.Enabled =
 				miProperties.Enabled = mbiProperties.Enabled = biProperties.Enabled = mbiReport.Enabled = false;
 		}
 
