@@ -379,8 +379,10 @@ namespace PE.EldaZo
 					process.Exited += new EventHandler(pcAssociatedApp_Exited);
 
 				process.Start();
-				// Dispose follows Start at once and does not wait for the process to exit.
-				process.Dispose(); 
+				// Dispose follows Start at once unless the file must be deleted on exit, since
+				// disposing would stop the Exited event from being raised.
+				if (!deleteAfterwards)
+					process.Dispose(); 
 			} 
 			catch(System.Exception ex) 
 			{ 
