@@ -399,9 +399,9 @@ namespace CYRANIA.Controls.AttributesControl
 
 				StringBuilder sizeTerm = new StringBuilder();
 
-				// Throws if the size text is empty or not a number. If a fixed size button is
+				// Size text that is empty or not a number counts as 0. If a fixed size button is
 				// chosen, the value is still parsed here even though it is not used.
-				binaryVal = System.Convert.ToInt64(BinarySize);
+				long.TryParse(BinarySize, out binaryVal);
 				switch (BinarySizeSpan)
 				{
 					case SizeOptions.SpecificAtMost:
@@ -690,11 +690,12 @@ namespace CYRANIA.Controls.AttributesControl
 		#region Filesize Handling
 		/// <summary>
 		/// The scrollbar works inverted: a SmallDecrement adds one and a SmallIncrement subtracts
-		/// one. Throws if the size box is empty or not an int.
+		/// one. A size box that is empty or not an int counts as 0.
 		/// </summary>
 		private void scSize_Scroll(object sender, ScrollEventArgs e)
 		{
-            int val = int.Parse(tbSize.Text);
+            int val;
+            int.TryParse(tbSize.Text, out val);
 
 			switch (e.Type) 
 			{
@@ -727,7 +728,8 @@ namespace CYRANIA.Controls.AttributesControl
 		{
             if (tbSize.Text != string.Empty)
 			{
-                Convert.ToInt32(tbSize.Text);
+                int sizeVal;
+                int.TryParse(tbSize.Text, out sizeVal);
 			}
 		}
         #endregion

@@ -52,6 +52,10 @@ namespace EldaZo.Tests
 						+ " AND (binary_size < '102400')"
 						+ " AND ((file_type = 'MD') OR (file_type = 'TXT'))",
 						control.BuildAttributeSearchExpression());
+
+					control.BinarySizeSpan = SizeOptions.SpecificAtMost; // an empty size box counts as 0
+					control.BinarySize = "";
+					Assert.Contains(" AND (binary_size < '0') AND ", control.BuildAttributeSearchExpression());
 				}
 			});
 		}
