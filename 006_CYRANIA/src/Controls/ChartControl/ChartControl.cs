@@ -272,7 +272,7 @@ namespace CYRANIA.Controls.ChartControl
 			// Pixels per percent along the horizontal axis, for example 300 pixels of width gives
 			// 3 pixels per unit.
 			float unitWidth = chartWidth / ((float)DATA_MAX_VALUE);
-			float unitHeight = ((float)chartHeight) / valueCount;
+			float unitHeight = (valueCount > 0) ? ((float)chartHeight) / valueCount : 0;
 
 			Rectangle rectangle = new Rectangle(CHART_LEFT,CHART_TOP,chartWidth,chartHeight);
       
