@@ -31,7 +31,8 @@ namespace CYRANIA.Controls.HelperControls
             CYRANIA.Shared.Globalization.SetLanguage();
             // The culture is set before InitializeComponent so that the localized resources it
             // reads load in the selected language.
-            System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = CYRANIA.Shared.Globalization.SelectedCultureInfo;
+            if (CYRANIA.Shared.Globalization.SelectedCultureInfo != null)
+                System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = CYRANIA.Shared.Globalization.SelectedCultureInfo;
 			// This call is required by the Windows.Forms Designer.
 			InitializeComponent();
 			

@@ -31,7 +31,8 @@ namespace GARVARO.EldaZo
 			CYRANIA.Shared.Globalization.SetLanguage();
 			// The culture is set before InitializeComponent so that the localized resources load
 			// in the selected language.
-			Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = CYRANIA.Shared.Globalization.SelectedCultureInfo;
+			if (CYRANIA.Shared.Globalization.SelectedCultureInfo != null)
+				Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = CYRANIA.Shared.Globalization.SelectedCultureInfo;
 			InitializeComponent();
 			rm = new System.Resources.ResourceManager("GARVARO.EldaZo.Strings", GetType().Assembly);
 			this.Text = rm.GetString("IDS_PRODUCT_NAME");
