@@ -212,7 +212,7 @@ namespace CYRANIA.Controls.ListControlEx
 					if(dischargeSizes)
 					{
 						iconHeight=bounds.Height;
-						if(dgr.DisplayStyle==ListControlEx.DisplayStyle.DoubleRow) iconHeight=iconHeight/dgr.LinesInDoubleRowMode;
+						if(dgr.DisplayStyle==ListControlEx.DisplayStyle.DoubleRow&&dgr.LinesInDoubleRowMode>0) iconHeight=iconHeight/dgr.LinesInDoubleRowMode;
 						// Integer division: a 16x16 icon scaled to a 30 pixel line gives 16/16*30
 						// = 30, but a 20x16 icon gives 1*30 = 30 as well, dropping the aspect
 						// ratio.
@@ -348,7 +348,7 @@ namespace CYRANIA.Controls.ListControlEx
 					if(dgr.DisplayStyle==ListControlEx.DisplayStyle.DoubleRow)
 					{
 						// In two-line mode the bar fills only the first line of the row.
-						barHeight=barHeight/nRowHeight;
+						barHeight=nRowHeight>0 ? barHeight/nRowHeight : barHeight;
 					}
 
 					// Draw the bar
@@ -362,7 +362,7 @@ namespace CYRANIA.Controls.ListControlEx
 					}
 					else
 					{
-						g.DrawImageUnscaled(icon, vRect);
+						g.DrawImage(icon, vRect);
 					}
 			
 					Brush br=new SolidBrush(dgr.ForeColor);

@@ -1023,8 +1023,8 @@ namespace CYRANIA.Controls.ListControlEx {
 
 		private void DataGridResults_MouseMove(object sender, MouseEventArgs e) {
       HitTestInfo htt = HitTest(e.X, e.Y);
-      // Height of one text line of a row; with one line in double row mode this divides by zero.
-      int hth = dgrTableStyle.PreferredRowHeight / LinesInDoubleRowMode;
+      // Height of one text line of a row; with zero lines in double row mode the whole row.
+      int hth = LinesInDoubleRowMode > 0 ? dgrTableStyle.PreferredRowHeight / LinesInDoubleRowMode : dgrTableStyle.PreferredRowHeight;
 			if(htt.Type != HitTestType.Cell || htt.Row == -1 || htt.Column == -1) {
 				// if mouse is elsewhere on table, reset the hit cell
 				hitcell.X = -1;
