@@ -695,7 +695,7 @@ namespace CYRANIA.Controls.ListControlEx {
             int col = htt.Column;
             // Uses the header column index into columns, so it only applies to user columns; the
             // hottext column yields null here.
-            DataGridIconColumn gic = columns[col] as DataGridIconColumn;
+            DataGridIconColumn gic = col < columns.Count ? columns[col] as DataGridIconColumn : null;
             if (gic != null && gic.Icons != null) {
               // Double clicking a border widens an icon column by one icon width.
               gic.Width += gic.Icons.ImageSize.Width;
@@ -854,6 +854,7 @@ namespace CYRANIA.Controls.ListControlEx {
           selectRow(i);
         }
         selecting = false;
+        Table.OnSelectionChanged();
         this.CurrentRowIndex = 0;
         return true;
       }
@@ -865,6 +866,7 @@ namespace CYRANIA.Controls.ListControlEx {
           selectRow(i);
         }
         selecting = false;
+        Table.OnSelectionChanged();
         this.CurrentRowIndex = count-1;
         return true;
       }
@@ -949,6 +951,7 @@ namespace CYRANIA.Controls.ListControlEx {
           selectRow(i);
         }
         selecting = false;
+        Table.OnSelectionChanged();
         this.CurrentRowIndex = sus;
         return true;
       }
@@ -963,6 +966,7 @@ namespace CYRANIA.Controls.ListControlEx {
           selectRow(i);
         }
         selecting = false;
+        Table.OnSelectionChanged();
         this.CurrentRowIndex = sus;
         return true;
       }

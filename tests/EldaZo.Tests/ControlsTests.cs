@@ -46,6 +46,13 @@ namespace EldaZo.Tests
 					Assert.Equal(2, list.Count);
 					Assert.Equal(0, list.CurrentRowIndex);
 					Assert.Equal("b.txt", list[1].ColumnItems[0].Value);
+
+					int changes = 0; // Shift+End selects down to the last row and tells so once
+					list.SelectionChanged += delegate { changes++; };
+					Control grid = (Control)typeof(ListControlEx).GetField("dgResults", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+					grid.GetType().GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { Message.Create(grid.Handle, 0x100, IntPtr.Zero, IntPtr.Zero), Keys.Shift | Keys.End });
+					Assert.Equal(1, changes);
+					Assert.Equal(2, list.SelectedRows.Count);
 					list.Clear();
 					Assert.Equal(0, list.Count);
 				}
