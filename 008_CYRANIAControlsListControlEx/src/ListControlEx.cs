@@ -166,9 +166,10 @@ namespace CYRANIA.Controls.ListControlEx
 				// swallowed and the sort is left unchanged.
 				MethodInfo mi = typeof(DataGrid).GetMethod("ColumnHeaderClicked", BindingFlags.Instance | BindingFlags.NonPublic);
 				mi.Invoke(dgResults, new Object[] {property});
-				// Sorting descending relies on the first invoke having just made the column
-				// ascending, so the two calls must stay in this order.
-				if (desc) mi.Invoke(dgResults, new Object[] {property});
+				// A second invoke is made only when the first left the column in the other
+				// direction than requested.
+				IBindingList bl = ((CurrencyManager) dgResults.BindingContext[dgResults.DataSource,dgResults.DataMember]).List as IBindingList;
+				if (bl != null ? desc != (bl.SortDirection == ListSortDirection.Descending) : desc) mi.Invoke(dgResults, new Object[] {property});
 			}
 			catch (Exception) {
 			}
@@ -819,12 +820,11 @@ namespace CYRANIA.Controls.ListControlEx
 			// A control with no parent has nowhere to move focus.
 			if(this.Parent == null) return;
 			Control p = (Control) this.Parent;
-			// The direct parent is pushed here and again as the first loop step, so it is tried
-			// twice.
+			// The direct parent is pushed here and each further ancestor in the loop.
 			myStack.Push(this.Parent);
 			while(p.Parent != null) {
-				myStack.Push(p);
 				p = (Control) p.Parent;
+				myStack.Push(p);
 			}
 			bool b = false;
 			Control n =null;

@@ -32,7 +32,11 @@ namespace EldaZo.Tests
 				{
 					ListControlEx list = new ListControlEx();
 					list.Dock = DockStyle.Fill;
-					form.Controls.Add(list);
+					Panel panel = new Panel(); // the list is its panel's last tab stop
+					panel.Controls.Add(list);
+					form.Controls.Add(panel);
+					System.Windows.Forms.Button next = new System.Windows.Forms.Button();
+					form.Controls.Add(next);
 					form.Show();
 					list.Columns.Add(new ResultStringColumn("colName", "Name"));
 
@@ -50,9 +54,14 @@ namespace EldaZo.Tests
 					int changes = 0; // Shift+End selects down to the last row and tells so once
 					list.SelectionChanged += delegate { changes++; };
 					Control grid = (Control)typeof(ListControlEx).GetField("dgResults", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
-					grid.GetType().GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { Message.Create(grid.Handle, 0x100, IntPtr.Zero, IntPtr.Zero), Keys.Shift | Keys.End });
+					MethodInfo processCmdKey = grid.GetType().GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic);
+					processCmdKey.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x100, IntPtr.Zero, IntPtr.Zero), Keys.Shift | Keys.End });
 					Assert.Equal(1, changes);
 					Assert.Equal(2, list.SelectedRows.Count);
+
+					grid.Focus(); // Tab leaves the panel for the form's next control
+					processCmdKey.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x100, IntPtr.Zero, IntPtr.Zero), Keys.Tab });
+					Assert.True(next.Focused);
 					list.Clear();
 					Assert.Equal(0, list.Count);
 				}
