@@ -536,6 +536,7 @@ namespace CYRANIA.Controls.ListControlEx
         public ResultRowItem(ResultColumnItem [] columns,string hottext)
         {   
             this.hottext = hottext;
+            this.columnItems.rowItem = this;
             if(columns!=null)
             {
                 foreach(ResultColumnItem c in columns)
@@ -562,8 +563,8 @@ namespace CYRANIA.Controls.ListControlEx
         public ResultRowItem(string hottext):this(null,hottext)
         {}
         /// <summary>
-        /// This is the only constructor that sets the list's owning row. It does so after the
-        /// chained constructor has added any columns.
+        /// This constructor sets the list's owning row again after the chained constructor has
+        /// run.
         /// </summary>
         public ResultRowItem():this(null,"")
         { columnItems.rowItem=this; }
