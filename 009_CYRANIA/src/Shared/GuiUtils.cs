@@ -42,12 +42,12 @@ namespace CYRANIA.Shared
 					startIdx = backspaceIdx + 1;
 					shortened = result.Substring(0, startIdx) + "...";		// Get all before and the '...' replacement.
 
-					// Each pass adds one "\..." and jumps to the backslash after the one found, so
-					// "C:\a\b\c\f.txt" becomes "C:\...\...\f.txt".
+					// The "..." stands for the second folder and each further folder adds "\...", so
+					// "C:\a\b\c\f.txt" becomes "C:\a\...\...\f.txt".
 					while ((backspaceIdx = result.IndexOf('\\', startIdx)) != -1) {
+						startIdx = backspaceIdx + 1;
+						if (result.IndexOf('\\', startIdx) == -1) break;
 						shortened += @"\...";
-						startIdx = result.IndexOf('\\', backspaceIdx + 1);
-						if (startIdx == -1) break;
 					}
 
 					int lastBackSlashIdx = result.LastIndexOf('\\');

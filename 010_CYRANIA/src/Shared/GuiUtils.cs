@@ -52,10 +52,10 @@ namespace CYRANIA.Shared
 					formatedPath = formattedFilePath.Substring(0, firstIndex) + "...";
 					while((slashIndex = formattedFilePath.IndexOf('\\', firstIndex)) != -1)
 					{
-						formatedPath += "\\...";
-						firstIndex = formattedFilePath.IndexOf('\\', slashIndex + 1);
-						if(firstIndex == -1)
+						firstIndex = slashIndex + 1;
+						if(formattedFilePath.IndexOf('\\', firstIndex) == -1)
 							break;
+						formatedPath += "\\...";
 					}
 					// The file name with its leading slash is always kept at the end.
 					formattedFilePath = formatedPath + formattedFilePath.Substring(formattedFilePath.LastIndexOf('\\'));

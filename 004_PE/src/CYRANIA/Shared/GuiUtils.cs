@@ -40,12 +40,12 @@ namespace CYRANIA.Shared
 
 					while ((foundIndex = formattedString.IndexOf('\\', startIndex)) != -1)
 					{
-						bufferString	+= "\\...";
-						startIndex		= formattedString.IndexOf('\\', foundIndex + 1);
-						if (startIndex == -1)
+						startIndex		= foundIndex + 1;
+						if (formattedString.IndexOf('\\', startIndex) == -1)
 						{
 							break;
 						}
+						bufferString	+= "\\...";
 					}
 
 					// The file name is taken from the last backslash onward.
