@@ -49,11 +49,11 @@ namespace CYRANIA.Shared {
 		}
 
 		/// <summary>
-		/// Truncates relevance*100 by cutting its string form at the culture's currency decimal
+		/// Truncates relevance*100 by cutting its string form at the culture's number decimal
 		/// separator. For example 0.756 gives "75.6", then 75.
 		/// </summary>
 		internal static int ConvertRelevanceToPercentage(float inputValue) {
-			string decSeparator = Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator;
+			string decSeparator = Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator;
 			inputValue		   *= 100f;
 			string inputAsString = inputValue.ToString();
 			int posOfDot		= inputAsString.IndexOf(decSeparator);
