@@ -34,6 +34,8 @@ namespace EldaZo.Tests
 				Assert.True(ViewerLicense.SetOemKey("VIEWERCONTROL-OEM-KEY"));
 				string file = Path.Combine(Path.GetTempPath(), "viewer-test.txt");
 				File.WriteAllText(file, "Alpha and Beta.\nThen beta again.");
+				string binary = Path.Combine(Path.GetTempPath(), "viewer-test.bin");
+				File.WriteAllBytes(binary, new byte[] { 1, 0, 2 });
 				using (Form form = new Form())
 				{
 					ViewerControl viewer = Show(form);
@@ -49,8 +51,16 @@ namespace EldaZo.Tests
 
 					Assert.Throws<FileNotFoundException>(() => viewer.FileName = file + ".missing");
 					Assert.Equal(file, viewer.FileName);
+
+					Panel zoom = (Panel)Field(viewer, "plZoom"); // hidden for a binary file under the PDF renderer only
+					viewer.AdobeForPdf = true;
+					viewer.FileName = binary;
+					Assert.False(zoom.Visible);
+					viewer.FileName = file;
+					Assert.True(zoom.Visible);
 				}
 				File.Delete(file);
+				File.Delete(binary);
 			});
 		}
 

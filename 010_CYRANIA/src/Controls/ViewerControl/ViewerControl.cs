@@ -1752,6 +1752,7 @@ namespace CYRANIA.Controls.ViewerControl
       base.SuspendLayout();
       if(!plActions.Visible)
         plActions.Visible = true;
+      plZoom.Visible = true;
 
       ViewingType currentViewingType = viewerWrappedOcx.ViewingType;
       
