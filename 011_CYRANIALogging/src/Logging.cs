@@ -493,8 +493,10 @@ namespace CYRANIA.Logging
     File.Copy(tempFileName, fileName, true);
     File.Delete(tempFileName);
 
-    // Reopens the writer on the trimmed file with the stored mode.
-    internalInit(fileName, mode);
+    // Reopens the writer on the trimmed file in append mode and keeps the stored mode.
+    LoggingMode keptMode = mode;
+    internalInit(fileName, LoggingMode.Append);
+    mode = keptMode;
    }
   }
 
