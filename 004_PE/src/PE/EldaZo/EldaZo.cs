@@ -618,7 +618,7 @@ namespace PE.EldaZo
 
 			//get windows class name for later finding the same windows instance application
 			//during startup
-			StringBuilder sb = new StringBuilder();
+			StringBuilder sb = new StringBuilder(1024);
 			// The class name is read into a buffer of up to 1024 characters. It is kept so a later
 			// start can find this window and hand its arguments over instead of running twice.
 			CYRANIA.Shared.LegacyWindowUtils.GetClassName(this.Handle, sb, 1024);

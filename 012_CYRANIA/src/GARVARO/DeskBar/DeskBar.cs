@@ -103,9 +103,9 @@ namespace GARVARO.DeskBar
 		/// </summary>
 		public DeskBar()
 		{
-            StringBuilder className = new StringBuilder();
+            StringBuilder className = new StringBuilder(1024);
 
-            // The buffer is created with default capacity while 1024 is passed as its size.
+            // The buffer is created with the same capacity that is passed as its size.
             LegacyWindowUtils.GetClassName(this.Handle, className, 1024);
 
             // Stored in a static field so deleteBandObject can find this window among the rebar's
