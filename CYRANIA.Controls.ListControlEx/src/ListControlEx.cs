@@ -819,19 +819,19 @@ namespace CYRANIA.Controls.ListControlEx
 			Stack myStack = new Stack();
 			// A control with no parent has nowhere to move focus.
 			if(this.Parent == null) return;
-			Control p = (Control) this.Parent;
+			Control p = this.Parent;
 			// The direct parent is pushed here and each further ancestor in the loop.
 			myStack.Push(this.Parent);
 			while(p.Parent != null) {
-				p = (Control) p.Parent;
+				p = p.Parent;
 				myStack.Push(p);
 			}
 			bool b = false;
 			Control n =null;
 			while (b == false && myStack.Count > 0) {
 				p = (Control) myStack.Pop();
-				n = p.GetNextControl((Control) this, forward);
-				while(n != null && n.TabStop == false) n = p.GetNextControl((Control) n, forward);
+				n = p.GetNextControl(this, forward);
+				while(n != null && n.TabStop == false) n = p.GetNextControl(n, forward);
 				if(n!=null) b =true;
 			}
 			// If no container offers a next control, focus stays where it is.
