@@ -639,7 +639,7 @@ namespace PE.EldaZo
 			}
 
 			String caption = rm.GetString("IDS_CAPTION_SETTINGS"); 
-			showSettingsDialog(3, caption);
+			showSettingsDialog(SHOW_KNOWLEDGEBASES | SHOW_PARAMETER, caption);
 			updateKnowledgebaseData();
 		}
 		
@@ -654,7 +654,7 @@ namespace PE.EldaZo
 			}
 
 			String caption = rm.GetString("IDS_CAPTION_SCHEDULER"); 
-			showSettingsDialog(4, caption);
+			showSettingsDialog(SHOW_SCHEDULER, caption);
 			updateKnowledgebaseData();
 		}
 	
