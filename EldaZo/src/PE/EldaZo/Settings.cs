@@ -67,8 +67,8 @@ namespace PE.EldaZo
 		private const string XML_LAYOUT_ADVANCEDMODE	= "AdvancedMode";
 		private const string XML_LAYOUT_WINDOW_POSX		= "WindowPosLeft";
 		private const string XML_LAYOUT_WINDOW_POSY		= "WindowPosTop";
-		private const string XML_LAYOUT_WINDOW_WIDTH	= "WindowRight";
-		private const string XML_LAYOUT_WINDOW_HEIGHT	= "WindowPosBottom";
+		private const string XML_LAYOUT_WINDOW_RIGHT	= "WindowRight";
+		private const string XML_LAYOUT_WINDOW_BOTTOM	= "WindowPosBottom";
 		private const string XML_LAYOUT_WINDOW_FLAGS    ="WindowFlags";
 		private const string XML_LAYOUT_WINDOW_SHOWCMD	= "WindowShowCmd";
 		private const string XML_LAYOUT_VERTICAL_SPLITTER = "VerticalSplitter";
@@ -432,16 +432,16 @@ namespace PE.EldaZo
 			// The default window keeps a margin of one twentieth of the primary screen on each
 			// side. For example, on a 1920 x 1080 screen the margins are 96 and 54, which gives
 			// left 96, top 54, right 1824 and bottom 1026.
-			int nWindowWidth = Screen.PrimaryScreen.Bounds.Width;
-			int nWindowHeight = Screen.PrimaryScreen.Bounds.Height;
+			int nScreenWidth = Screen.PrimaryScreen.Bounds.Width;
+			int nScreenHeight = Screen.PrimaryScreen.Bounds.Height;
 
-			int deltaX = nWindowWidth/20;
-			int deltaY = nWindowHeight/20;
+			int deltaX = nScreenWidth/20;
+			int deltaY = nScreenHeight/20;
 
 			WindowPosLeft								= deltaX;
 			WindowPosTop								= deltaY;
-			WindowPosRight								= nWindowWidth-deltaX;
-			WindowPosBottom								= nWindowHeight-deltaY;
+			WindowPosRight								= nScreenWidth-deltaX;
+			WindowPosBottom								= nScreenHeight-deltaY;
 			WindowFlags									= 1;
 			WindowShowCmd								= 9;
 			VerticalSplitter							= 280;
@@ -550,8 +550,8 @@ namespace PE.EldaZo
             addSettingsObjectEntry(XML_LAYOUT, XML_LAYOUT_ADVANCEDMODE, AdvancedMode.ToString());
             addSettingsObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_POSX, WindowPosLeft.ToString());
             addSettingsObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_POSY, WindowPosTop.ToString());
-            addSettingsObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_WIDTH, WindowPosRight.ToString());
-            addSettingsObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_HEIGHT, WindowPosBottom.ToString());
+            addSettingsObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_RIGHT, WindowPosRight.ToString());
+            addSettingsObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_BOTTOM, WindowPosBottom.ToString());
             addSettingsObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_FLAGS, WindowFlags.ToString());
             addSettingsObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_SHOWCMD, WindowShowCmd.ToString());
             addSettingsObjectEntry(XML_LAYOUT, XML_LAYOUT_VERTICAL_SPLITTER, VerticalSplitter.ToString());
@@ -707,8 +707,8 @@ namespace PE.EldaZo
 					AdvancedMode						= Convert.ToBoolean(loadSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_ADVANCEDMODE, AdvancedMode.ToString()));
 					WindowPosLeft						= Convert.ToInt32(loadSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_POSX, WindowPosLeft.ToString()));
 					WindowPosTop						= Convert.ToInt32(loadSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_POSY, WindowPosTop.ToString()));
-					WindowPosRight						= Convert.ToInt32 (loadSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_WIDTH, WindowPosRight.ToString()));
-					WindowPosBottom						= Convert.ToInt32(loadSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_HEIGHT, WindowPosBottom.ToString()));
+					WindowPosRight						= Convert.ToInt32 (loadSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_RIGHT, WindowPosRight.ToString()));
+					WindowPosBottom						= Convert.ToInt32(loadSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_BOTTOM, WindowPosBottom.ToString()));
 					WindowFlags							= Convert.ToInt32(loadSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_FLAGS, WindowFlags.ToString()));
 					WindowShowCmd						= Convert.ToInt32(loadSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_SHOWCMD, WindowShowCmd.ToString()));
 					VerticalSplitter					= Convert.ToInt32(loadSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_VERTICAL_SPLITTER, VerticalSplitter.ToString()));
@@ -867,8 +867,8 @@ namespace PE.EldaZo
 			saveSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_ADVANCEDMODE, AdvancedMode.ToString());
 			saveSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_POSX, WindowPosLeft.ToString());
 			saveSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_POSY, WindowPosTop.ToString());
-			saveSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_WIDTH, WindowPosRight.ToString());
-			saveSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_HEIGHT, WindowPosBottom.ToString());
+			saveSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_RIGHT, WindowPosRight.ToString());
+			saveSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_BOTTOM, WindowPosBottom.ToString());
 			saveSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_FLAGS, WindowFlags.ToString());
 			saveSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_WINDOW_SHOWCMD, WindowShowCmd.ToString());
 			saveSettingObjectEntry(XML_LAYOUT, XML_LAYOUT_VERTICAL_SPLITTER, VerticalSplitter.ToString());
