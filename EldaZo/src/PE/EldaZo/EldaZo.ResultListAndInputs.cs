@@ -368,12 +368,12 @@ namespace PE.EldaZo {
 
             log.Trace(null, null, new System.Diagnostics.StackTrace(0, true));
             // restrict maximum value
-            string sMinRelevance = ((System.Windows.Forms.TextBox)sender).Text;
+            string sText = ((System.Windows.Forms.TextBox)sender).Text;
             // Pasted text can bypass the key press filter, so only text that parses as a number
             // is clamped; for example with a maximum of 100 a typed 150 becomes 100.
             int value;
-            if (sMinRelevance.Length > 0 &&
-                System.Int32.TryParse(sMinRelevance, out value) && value > maximum) {
+            if (sText.Length > 0 &&
+                System.Int32.TryParse(sText, out value) && value > maximum) {
 
                 ((System.Windows.Forms.TextBox)sender).Text = maximum.ToString();
                 ((System.Windows.Forms.TextBox)sender).SelectAll();
