@@ -726,11 +726,6 @@ namespace CYRANIA.Controls.AttributesControl
 
 		private void tbSize_KeyUp(object sender, KeyEventArgs e)
 		{
-            if (tbSize.Text != string.Empty)
-			{
-                int sizeVal;
-                int.TryParse(tbSize.Text, out sizeVal);
-			}
 		}
         #endregion
         /// <summary>
