@@ -372,8 +372,7 @@ namespace PE.EldaZo {
             // Pasted text can bypass the key press filter, so only text that parses as a number
             // is clamped; for example with a maximum of 100 a typed 150 becomes 100.
             int value;
-            if (sText.Length > 0 &&
-                System.Int32.TryParse(sText, out value) && value > maximum) {
+            if (System.Int32.TryParse(sText, out value) && value > maximum) {
 
                 ((System.Windows.Forms.TextBox)sender).Text = maximum.ToString();
                 ((System.Windows.Forms.TextBox)sender).SelectAll();
