@@ -143,7 +143,7 @@ namespace AxJalreRia
 				return 1;
 			}
 			picture.Visible = viewingType == ViewingType.ViewingTypeCairo;
-			text.Visible = !picture.Visible;
+			text.Visible = viewingType != ViewingType.ViewingTypeCairo;
 			if (viewingType == ViewingType.ViewingTypeCairo && OnCairoImageLoaded != null)
 				OnCairoImageLoaded(this, new _DBDEViewerEvents_OnCairoImageLoadedEvent(1, 1));
 			if (OnReadAheadDone != null)

@@ -252,6 +252,8 @@ namespace EldaZo.Tests
 				string folder = NewFolder();
 				File.WriteAllText(Path.Combine(folder, "a.txt"), "apples apples apples and pears");
 				File.WriteAllText(Path.Combine(folder, "b.txt"), "green apples and plums");
+				using (System.Drawing.Bitmap picture = new System.Drawing.Bitmap(60, 40))
+					picture.Save(Path.Combine(folder, "pic.png"), System.Drawing.Imaging.ImageFormat.Png);
 				PE.EldaZo.EldaZo window = SearchedWindow(folder, "apples", 2);
 
 				DataGrid grid = Field<DataGrid>(Field<object>(Field<object>(window, "resultListControl"), "lvResults"), "dgResults");
@@ -274,6 +276,18 @@ namespace EldaZo.Tests
 
 				Field<Button>(viewer, "xbtHotspots").PerformClick();
 				Assert.Equal(CYRANIA.Controls.ViewerControl.HighlightMode.HotSpots, Field<PE.EldaZo.Settings>(window, "settings").HighlightsMode);
+
+				// An image hit, shown in the text view (chosen above) and back in the original, shows its picture.
+				CYRANIA.Controls.AttributesControl.AttributesControl filters = Field<CYRANIA.Controls.AttributesControl.AttributesControl>(window, "attributesControl");
+				filters.FilenamePanelVisible = true;
+				filters.Filename = "pic";
+				Call(window, "attributesControl_Validated", filters, EventArgs.Empty);
+				Search(window, "", 0);
+				Wait(() => Field<StatusBarPanel>(window, "stbpNumberOfResults").Text.Contains("1 of 1"));
+				Field<Button>(viewer, "xbtDocumentView").PerformClick();
+				Assert.Equal(Path.Combine(folder, "pic.png"), viewer.FileName);
+				Assert.True(Field<PictureBox>(Field<Control>(viewer, "viewerWrappedOcx"), "picture").Visible);
+				Assert.False(Field<RichTextBox>(Field<Control>(viewer, "viewerWrappedOcx"), "text").Visible);
 
 				Field<Button>(viewer, "xbtFullScreen").PerformClick();
 				Assert.False(Field<Panel>(window, "plResults").Visible);
