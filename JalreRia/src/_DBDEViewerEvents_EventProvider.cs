@@ -64,6 +64,10 @@ namespace JalreRia
                 Monitor.Enter(this);
                 try
                 {
+                    if (this.m_aEventSinkHelpers == null)
+                    {
+                        return;
+                    }
                     // The count is taken before RemoveAt, so num2 <= 1 below means the list has
                     // just become empty. For example, a count of 1 leads to the release.
                     int num2 = this.m_aEventSinkHelpers.Count;
@@ -126,6 +130,10 @@ namespace JalreRia
                 Monitor.Enter(this);
                 try
                 {
+                    if (this.m_aEventSinkHelpers == null)
+                    {
+                        return;
+                    }
                     int num2 = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < num2; i++)
                     {
@@ -179,6 +187,10 @@ namespace JalreRia
                 Monitor.Enter(this);
                 try
                 {
+                    if (this.m_aEventSinkHelpers == null)
+                    {
+                        return;
+                    }
                     int num2 = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < num2; i++)
                     {
@@ -232,6 +244,10 @@ namespace JalreRia
                 Monitor.Enter(this);
                 try
                 {
+                    if (this.m_aEventSinkHelpers == null)
+                    {
+                        return;
+                    }
                     int num2 = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < num2; i++)
                     {
@@ -285,6 +301,10 @@ namespace JalreRia
                 Monitor.Enter(this);
                 try
                 {
+                    if (this.m_aEventSinkHelpers == null)
+                    {
+                        return;
+                    }
                     int num2 = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < num2; i++)
                     {

@@ -77,6 +77,10 @@ namespace TelviRel.Interop
 			Monitor.Enter(this);
 			try
 			{
+				if (this.m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				// Count is read before any removal, so count <= 1 later means the list was just
 				// emptied.
 				int count = this.m_aEventSinkHelpers.Count;
@@ -149,6 +153,10 @@ namespace TelviRel.Interop
 			Monitor.Enter(this);
 			try
 			{
+				if (this.m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
@@ -211,6 +219,10 @@ namespace TelviRel.Interop
 			Monitor.Enter(this);
 			try
 			{
+				if (this.m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
@@ -273,6 +285,10 @@ namespace TelviRel.Interop
 			Monitor.Enter(this);
 			try
 			{
+				if (this.m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
@@ -335,6 +351,10 @@ namespace TelviRel.Interop
 			Monitor.Enter(this);
 			try
 			{
+				if (this.m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
@@ -397,6 +417,10 @@ namespace TelviRel.Interop
 			Monitor.Enter(this);
 			try
 			{
+				if (this.m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
@@ -459,6 +483,10 @@ namespace TelviRel.Interop
 			Monitor.Enter(this);
 			try
 			{
+				if (this.m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
@@ -521,6 +549,10 @@ namespace TelviRel.Interop
 			Monitor.Enter(this);
 			try
 			{
+				if (this.m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
@@ -583,6 +615,10 @@ namespace TelviRel.Interop
 			Monitor.Enter(this);
 			try
 			{
+				if (this.m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
@@ -645,6 +681,10 @@ namespace TelviRel.Interop
 			Monitor.Enter(this);
 			try
 			{
+				if (this.m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
@@ -707,6 +747,10 @@ namespace TelviRel.Interop
 			Monitor.Enter(this);
 			try
 			{
+				if (this.m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
@@ -769,6 +813,10 @@ namespace TelviRel.Interop
 			Monitor.Enter(this);
 			try
 			{
+				if (this.m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
@@ -831,6 +879,10 @@ namespace TelviRel.Interop
 			Monitor.Enter(this);
 			try
 			{
+				if (this.m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)

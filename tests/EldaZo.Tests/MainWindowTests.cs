@@ -489,6 +489,7 @@ namespace EldaZo.Tests
 				Action<PE.EldaZo.OptionsDialog> smallerShown = delegate(PE.EldaZo.OptionsDialog dialog)
 				{
 					dialog.HotTextSize = 20;
+					dialog.HotTextLines = 1;
 					Field<CheckBox>(dialog, "cbShowHotText").Checked = true;
 				};
 				Dialogs.Answer(() => Call(window, "mbiOptions_Activate", null, EventArgs.Empty), DialogResult.Cancel, form => smallerShown((PE.EldaZo.OptionsDialog)form));
@@ -505,6 +506,8 @@ namespace EldaZo.Tests
 					// Not only the row's colour there (the focus frame at its edges left out).
 					Assert.True(Enumerable.Range(name.Y + name.Height / 2 + 4, name.Height / 2 - 8).SelectMany(y => Enumerable.Range(name.X + 20, name.Width - 40).Select(x => shot.GetPixel(x, y))).Distinct().Count() > 1);
 				}
+				// The row count reads back as it was set, as the designer reads it to save it.
+				Assert.Equal(1, Field<CYRANIA.Controls.ResultListControl.ResultListControl>(window, "resultListControl").HotTextRows);
 				string settings = SettingsFile(window);
 				window.Close();
 				Assert.Contains("<HottextSize>20</HottextSize>", File.ReadAllText(settings));

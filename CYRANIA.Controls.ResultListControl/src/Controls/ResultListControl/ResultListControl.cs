@@ -696,11 +696,10 @@ namespace CYRANIA.Controls.ResultListControl
 			get { return hotTextRows;}
 			set 
 			{ 
-				// The stored value is one more than the value assigned, and the getter returns
-				// that stored value. Setting 2 stores 3, passes 3 to the list, and reads back as
-				// 3.
-				hotTextRows = value + 1;  
-				this.lvResults.HottextLinesInDoubleRowMode = hotTextRows;
+				// The list is given one line more than the value assigned, and the getter returns
+				// the value assigned. Setting 2 passes 3 to the list and reads back as 2.
+				hotTextRows = value;  
+				this.lvResults.HottextLinesInDoubleRowMode = hotTextRows + 1;
 			}
 		}
 
@@ -768,10 +767,12 @@ namespace CYRANIA.Controls.ResultListControl
 		private void killThreads()
 		{
 			// Abort is called only when a worker was ever created. A thread that has already
-			// finished is aborted again without effect.
+			// finished is aborted again without effect. Join waits until the worker has ended, so
+			// it no longer touches the block and results fields that the next worker uses.
 			if(null != tdFetchResults)
 			{
 				tdFetchResults.Abort();
+				tdFetchResults.Join();
 			}
 		}
 
